@@ -93,7 +93,7 @@ public abstract class AmongUsCDNCache : Il2CppSystem.Object
     IntPtr* voidPointer = stackalloc IntPtr[1];
     *voidPointer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) currentPlatform);
     // Static method, so the instance argument is a zero pointer.
-    IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_InitCache_Public_Static_Void_IPlatformCDNCache_0, new IntPtr(), (void**) voidPointer, ref exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_InitCache_Public_Static_Void_IPlatformCDNCache_0, new IntPtr(), (void**) voidPointer, out exceptionPtr);
     // Turns a native exception into a managed throw before returning.
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
@@ -108,7 +108,7 @@ public abstract class AmongUsCDNCache : Il2CppSystem.Object
     *voidPointer = IL2CPP.ManagedStringToIl2Cpp(json);
     voidPointer[1] = IL2CPP.ManagedStringToIl2Cpp(localDataPath);
     voidPointer[2] = IL2CPP.ManagedStringToIl2Cpp(remoteHashValue);
-    IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_WriteCatalog_Public_Static_Void_String_String_String_0, new IntPtr(), (void**) voidPointer, ref exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_WriteCatalog_Public_Static_Void_String_String_String_0, new IntPtr(), (void**) voidPointer, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -119,7 +119,7 @@ public abstract class AmongUsCDNCache : Il2CppSystem.Object
     IntPtr exceptionPtr = new IntPtr();
     IntPtr* voidPointer = stackalloc IntPtr[1];
     *voidPointer = IL2CPP.ManagedStringToIl2Cpp(path);
-    IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_DeleteCatalog_Public_Static_Void_String_0, new IntPtr(), (void**) voidPointer, ref exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_DeleteCatalog_Public_Static_Void_String_0, new IntPtr(), (void**) voidPointer, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -133,7 +133,7 @@ public abstract class AmongUsCDNCache : Il2CppSystem.Object
     // CachedAssetBundle is a value type, so the boxed object is unboxed and the pointer to its raw
     // data is passed; a null box throws here before the call.
     voidPointer[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) cachedAssetBundle));
-    IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_DownloadBundle_Public_Static_UnityWebRequest_String_CachedAssetBundle_0, new IntPtr(), (void**) voidPointer, ref exceptionPtr);
+    IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_DownloadBundle_Public_Static_UnityWebRequest_String_CachedAssetBundle_0, new IntPtr(), (void**) voidPointer, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     // A zero return is mapped to null instead of a wrapper.
     return objectPtr == IntPtr.Zero ? (UnityWebRequest) null : Il2CppObjectPool.Get<UnityWebRequest>(objectPtr);
@@ -146,7 +146,7 @@ public abstract class AmongUsCDNCache : Il2CppSystem.Object
     IntPtr exceptionPtr = new IntPtr();
     IntPtr* voidPointer = stackalloc IntPtr[1];
     *voidPointer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) data);
-    IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_SaveAssetBundleCache_Public_Static_Void_Il2CppStructArray_1_Byte_0, new IntPtr(), (void**) voidPointer, ref exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_SaveAssetBundleCache_Public_Static_Void_Il2CppStructArray_1_Byte_0, new IntPtr(), (void**) voidPointer, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -161,7 +161,7 @@ public abstract class AmongUsCDNCache : Il2CppSystem.Object
     *voidPointer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) callback);
     // Defaults to null, which passes a zero pointer as the data argument.
     voidPointer[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) data);
-    IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_LoadBundleFromCache_Public_Static_Void_Action_1_AssetBundle_Il2CppStructArray_1_Byte_0, new IntPtr(), (void**) voidPointer, ref exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_LoadBundleFromCache_Public_Static_Void_Action_1_AssetBundle_Il2CppStructArray_1_Byte_0, new IntPtr(), (void**) voidPointer, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -172,7 +172,7 @@ public abstract class AmongUsCDNCache : Il2CppSystem.Object
     IntPtr exceptionPtr = new IntPtr();
     IntPtr* voidPointer = stackalloc IntPtr[1];
     *voidPointer = IL2CPP.ManagedStringToIl2Cpp(path);
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_CheckLocalCatalog_Public_Static_Boolean_String_0, new IntPtr(), (void**) voidPointer, ref exceptionPtr);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_CheckLocalCatalog_Public_Static_Boolean_String_0, new IntPtr(), (void**) voidPointer, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     // The runtime returns the bool boxed, so the result is read from the unboxed payload.
     return *(bool*) IL2CPP.il2cpp_object_unbox(num);
@@ -185,7 +185,7 @@ public abstract class AmongUsCDNCache : Il2CppSystem.Object
     IntPtr exceptionPtr = new IntPtr();
     IntPtr* voidPointer = stackalloc IntPtr[1];
     *voidPointer = IL2CPP.ManagedStringToIl2Cpp(path);
-    IntPtr stringPtr = IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_LoadLocalCatalog_Public_Static_String_String_0, new IntPtr(), (void**) voidPointer, ref exceptionPtr);
+    IntPtr stringPtr = IL2CPP.il2cpp_runtime_invoke(AmongUsCDNCache.NativeMethodInfoPtr_LoadLocalCatalog_Public_Static_String_String_0, new IntPtr(), (void**) voidPointer, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     // The returned native string is copied into a new managed string.
     return IL2CPP.Il2CppStringToManaged(stringPtr);

@@ -20,7 +20,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
   {
     IntPtr exceptionPtr = new IntPtr();
     // Takes no arguments, so a null argument array is passed.
-    IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, new IntPtr(), (void**) null, ref exceptionPtr);
+    IntPtr objectPtr = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, new IntPtr(), (void**) null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     // The native result is a boxed value type; the wrapper keeps that boxed pointer, not a copy of
     // the fields.
@@ -44,7 +44,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
   {
     IntPtr exceptionPtr = new IntPtr();
     // Instance call, so this wrapper's native pointer is the target.
-    IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 

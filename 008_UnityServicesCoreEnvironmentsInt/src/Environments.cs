@@ -47,7 +47,7 @@ namespace Unity.Services.Core.Environments.Internal
 				IntPtr exception = default(IntPtr);
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Current_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Current_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				// A native exception comes back through the out pointer and is rethrown here as a
 				// managed exception.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -61,7 +61,7 @@ namespace Unity.Services.Core.Environments.Internal
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -1,0 +1,74 @@
+// Stand-in for the base library's delegate wrappers (Il2CppSystem.Delegate, MulticastDelegate,
+// Action and Func types): a native delegate object's Invoke runs through the stand-in runtime, which
+// calls the managed delegates that DelegateSupport.ConvertDelegate gave it.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppSystem
+{
+	public class Delegate : Object
+	{
+		static Delegate()
+		{
+			Il2CppClassPointerStore<Delegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Delegate");
+		}
+
+		public Delegate(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public static Delegate Combine(Delegate a, Delegate b) =>
+			Il2CppObjectPool.Get<Delegate>(StandInRuntime.CombineDelegates(IL2CPP.Il2CppObjectBaseToPtr(a), IL2CPP.Il2CppObjectBaseToPtr(b), false));
+
+		public static Delegate Remove(Delegate source, Delegate value) =>
+			Il2CppObjectPool.Get<Delegate>(StandInRuntime.CombineDelegates(IL2CPP.Il2CppObjectBaseToPtr(source), IL2CPP.Il2CppObjectBaseToPtr(value), true));
+
+		/// <summary>The class of a generic delegate type closed over the wrappers' classes.</summary>
+		protected static IntPtr GenericClass(string name, params IntPtr[] arguments) =>
+			StandInRuntime.MakeGenericClass(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", name), arguments);
+
+		protected static IntPtr InvokeMethod(IntPtr klass, int arity) =>
+			IL2CPP.GetIl2CppMethod(klass, false, "Invoke", "", new string[arity]);
+
+		/// <summary>Invokes the native Invoke with the arguments as native slots.</summary>
+		protected unsafe IntPtr InvokeNative(IntPtr method, params (Type, object)[] arguments)
+		{
+			IntPtr* args = stackalloc IntPtr[Math.Max(arguments.Length, 1)];
+			for (int i = 0; i < arguments.Length; i++)
+				args[i] = StandInRuntime.ArgumentSlot(arguments[i].Item1, arguments[i].Item2);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result;
+		}
+	}
+
+	public class MulticastDelegate : Delegate
+	{
+		public MulticastDelegate(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class Action<T> : MulticastDelegate
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
+		static Action()
+		{
+			Il2CppClassPointerStore<Action<T>>.NativeClassPtr = GenericClass("Action`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+			NativeMethodInfoPtr_Invoke = InvokeMethod(Il2CppClassPointerStore<Action<T>>.NativeClassPtr, 1);
+		}
+
+		public Action(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public void Invoke(T obj) => InvokeNative(NativeMethodInfoPtr_Invoke, (typeof(T), obj));
+
+		public static implicit operator Action<T>(System.Action<T> action) => DelegateSupport.ConvertDelegate<Action<T>>(action);
+	}
+}
