@@ -1,6 +1,6 @@
 // Stand-in for the base library's delegate wrappers (Il2CppSystem.Delegate, MulticastDelegate,
-// Action and Func types): a native delegate object's Invoke runs through the stand-in runtime, which
-// calls the managed delegates that DelegateSupport.ConvertDelegate gave it.
+// Action, Func, Predicate and event handler types): a native delegate object's Invoke runs through
+// the stand-in runtime, which calls the managed delegates that DelegateSupport.ConvertDelegate gave it.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -33,7 +33,7 @@ namespace Il2CppSystem
 			IL2CPP.GetIl2CppMethod(klass, false, "Invoke", "", new string[arity]);
 
 		/// <summary>Invokes the native Invoke with the arguments as native slots.</summary>
-		protected unsafe IntPtr InvokeNative(IntPtr method, params (Type, object)[] arguments)
+		protected unsafe IntPtr InvokeNative(IntPtr method, params (System.Type, object)[] arguments)
 		{
 			IntPtr* args = stackalloc IntPtr[Math.Max(arguments.Length, 1)];
 			for (int i = 0; i < arguments.Length; i++)
@@ -70,5 +70,122 @@ namespace Il2CppSystem
 		public void Invoke(T obj) => InvokeNative(NativeMethodInfoPtr_Invoke, (typeof(T), obj));
 
 		public static implicit operator Action<T>(System.Action<T> action) => DelegateSupport.ConvertDelegate<Action<T>>(action);
+	}
+
+	public class Action : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+		}
+
+		public Action(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class Action<T1, T2> : MulticastDelegate
+	{
+		static Action()
+		{
+			Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = GenericClass("Action`2", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr);
+		}
+
+		public Action(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class Func<TResult> : MulticastDelegate
+	{
+		static Func()
+		{
+			Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = GenericClass("Func`1", Il2CppClassPointerStore<TResult>.NativeClassPtr);
+		}
+
+		public Func(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class Func<T, TResult> : MulticastDelegate
+	{
+		static Func()
+		{
+			Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = GenericClass("Func`2", Il2CppClassPointerStore<T>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
+		}
+
+		public Func(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class Func<T1, T2, TResult> : MulticastDelegate
+	{
+		static Func()
+		{
+			Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = GenericClass("Func`3", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
+		}
+
+		public Func(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class Predicate<T> : MulticastDelegate
+	{
+		static Predicate()
+		{
+			Il2CppClassPointerStore<Predicate<T>>.NativeClassPtr = GenericClass("Predicate`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
+
+		public Predicate(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class EventHandler : MulticastDelegate
+	{
+		static EventHandler()
+		{
+			Il2CppClassPointerStore<EventHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "EventHandler");
+		}
+
+		public EventHandler(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class EventHandler<TEventArgs> : MulticastDelegate
+	{
+		static EventHandler()
+		{
+			Il2CppClassPointerStore<EventHandler<TEventArgs>>.NativeClassPtr = GenericClass("EventHandler`1", Il2CppClassPointerStore<TEventArgs>.NativeClassPtr);
+		}
+
+		public EventHandler(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public class UnhandledExceptionEventHandler : MulticastDelegate
+	{
+		static UnhandledExceptionEventHandler()
+		{
+			Il2CppClassPointerStore<UnhandledExceptionEventHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "UnhandledExceptionEventHandler");
+		}
+
+		public UnhandledExceptionEventHandler(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

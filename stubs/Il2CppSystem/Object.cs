@@ -35,22 +35,34 @@ namespace Il2CppSystem
 		{
 		}
 
-		private unsafe IntPtr InvokeVirtual(IntPtr method, IntPtr argument, bool hasArgument)
+		/// <summary>Invokes a method with its native argument slots (objects, or addresses of values).</summary>
+		internal static unsafe IntPtr NativeCall(IntPtr method, IntPtr instance, params IntPtr[] arguments)
 		{
-			IntPtr* args = stackalloc IntPtr[1];
-			*args = argument;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), hasArgument ? (void**)args : null, out IntPtr exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return result;
+			fixed (IntPtr* args = arguments)
+			{
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, arguments.Length > 0 ? (void**)args : null, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return result;
+			}
 		}
 
-		public override string ToString() => IL2CPP.Il2CppStringToManaged(InvokeVirtual(NativeMethodInfoPtr_ToString, IntPtr.Zero, false));
+		/// <summary>Invokes the override that this object's class gives for a virtual method.</summary>
+		internal IntPtr InvokeVirtual(IntPtr method, params IntPtr[] arguments) =>
+			NativeCall(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments);
 
-		public virtual unsafe bool Equals(Object obj) => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_Equals, IL2CPP.Il2CppObjectBaseToPtr(obj), true));
+		/// <summary>The class of a generic base-library type closed over the wrappers' classes.</summary>
+		internal static IntPtr GenericClass(string assembly, string ns, string name, params IntPtr[] arguments) =>
+			StandInRuntime.MakeGenericClass(IL2CPP.GetIl2CppClass(assembly, ns, name), arguments);
+
+		internal static unsafe T Unbox<T>(IntPtr obj) where T : unmanaged => *(T*)IL2CPP.il2cpp_object_unbox(obj);
+
+		public override string ToString() => IL2CPP.Il2CppStringToManaged(InvokeVirtual(NativeMethodInfoPtr_ToString));
+
+		public virtual bool Equals(Object obj) => Unbox<bool>(InvokeVirtual(NativeMethodInfoPtr_Equals, IL2CPP.Il2CppObjectBaseToPtr(obj)));
 
 		public override bool Equals(object obj) => obj is Object other ? Equals(other) : false;
 
-		public override unsafe int GetHashCode() => *(int*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_GetHashCode, IntPtr.Zero, false));
+		public override int GetHashCode() => Unbox<int>(InvokeVirtual(NativeMethodInfoPtr_GetHashCode));
 	}
 
 	public class ValueType : Object
