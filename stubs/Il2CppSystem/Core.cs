@@ -148,15 +148,25 @@ namespace Il2CppSystem
 
 	public class ValueTuple<T1, T2> : ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_Item1;
+		private static readonly IntPtr NativeFieldInfoPtr_Item2;
+
 		static ValueTuple()
 		{
 			Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr = GenericClass("mscorlib.dll", "System", "ValueTuple`2", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr);
+			NativeFieldInfoPtr_Item1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr, "Item1");
+			NativeFieldInfoPtr_Item2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr, "Item2");
 		}
 
 		public ValueTuple(IntPtr pointer)
 			: base(pointer)
 		{
 		}
+
+		// The two fields' types give the boxed value its native layout.
+		public T1 Item1 => IL2CPP.PointerToValueGeneric<T1>(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item1), true, false);
+
+		public T2 Item2 => IL2CPP.PointerToValueGeneric<T2>(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item2), true, false);
 	}
 
 	public class Span<T> : ValueType
@@ -213,17 +223,17 @@ namespace Il2CppSystem
 
 	public struct Guid
 	{
-		private int _a;
-		private short _b;
-		private short _c;
-		private byte _d;
-		private byte _e;
-		private byte _f;
-		private byte _g;
-		private byte _h;
-		private byte _i;
-		private byte _j;
-		private byte _k;
+		public int _a;
+		public short _b;
+		public short _c;
+		public byte _d;
+		public byte _e;
+		public byte _f;
+		public byte _g;
+		public byte _h;
+		public byte _i;
+		public byte _j;
+		public byte _k;
 
 		static Guid()
 		{
@@ -233,7 +243,7 @@ namespace Il2CppSystem
 
 	public struct TimeSpan
 	{
-		private long _ticks;
+		public long _ticks;
 
 		static TimeSpan()
 		{
@@ -243,8 +253,8 @@ namespace Il2CppSystem
 
 	public struct DateTimeOffset
 	{
-		private ulong _dateTime;
-		private short _offsetMinutes;
+		public ulong _dateData;
+		public short _offsetMinutes;
 
 		static DateTimeOffset()
 		{

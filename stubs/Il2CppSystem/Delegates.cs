@@ -87,67 +87,102 @@ namespace Il2CppSystem
 
 	public class Action<T1, T2> : MulticastDelegate
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
 		static Action()
 		{
 			Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = GenericClass("Action`2", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr);
+			NativeMethodInfoPtr_Invoke = InvokeMethod(Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr, 2);
 		}
 
 		public Action(IntPtr pointer)
 			: base(pointer)
 		{
 		}
+
+		public void Invoke(T1 arg1, T2 arg2) => InvokeNative(NativeMethodInfoPtr_Invoke, (typeof(T1), arg1), (typeof(T2), arg2));
+
+		public static implicit operator Action<T1, T2>(System.Action<T1, T2> action) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(action);
 	}
 
 	public class Func<TResult> : MulticastDelegate
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
 		static Func()
 		{
 			Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = GenericClass("Func`1", Il2CppClassPointerStore<TResult>.NativeClassPtr);
+			NativeMethodInfoPtr_Invoke = InvokeMethod(Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr, 0);
 		}
 
 		public Func(IntPtr pointer)
 			: base(pointer)
 		{
 		}
+
+		public TResult Invoke() => IL2CPP.PointerToValueGeneric<TResult>(InvokeNative(NativeMethodInfoPtr_Invoke), false, true);
+
+		public static implicit operator Func<TResult>(System.Func<TResult> func) => DelegateSupport.ConvertDelegate<Func<TResult>>(func);
 	}
 
 	public class Func<T, TResult> : MulticastDelegate
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
 		static Func()
 		{
 			Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = GenericClass("Func`2", Il2CppClassPointerStore<T>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
+			NativeMethodInfoPtr_Invoke = InvokeMethod(Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr, 1);
 		}
 
 		public Func(IntPtr pointer)
 			: base(pointer)
 		{
 		}
+
+		public TResult Invoke(T arg) => IL2CPP.PointerToValueGeneric<TResult>(InvokeNative(NativeMethodInfoPtr_Invoke, (typeof(T), arg)), false, true);
+
+		public static implicit operator Func<T, TResult>(System.Func<T, TResult> func) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(func);
 	}
 
 	public class Func<T1, T2, TResult> : MulticastDelegate
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
 		static Func()
 		{
 			Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = GenericClass("Func`3", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
+			NativeMethodInfoPtr_Invoke = InvokeMethod(Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr, 2);
 		}
 
 		public Func(IntPtr pointer)
 			: base(pointer)
 		{
 		}
+
+		public TResult Invoke(T1 arg1, T2 arg2) => IL2CPP.PointerToValueGeneric<TResult>(InvokeNative(NativeMethodInfoPtr_Invoke, (typeof(T1), arg1), (typeof(T2), arg2)), false, true);
+
+		public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> func) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(func);
 	}
 
 	public class Predicate<T> : MulticastDelegate
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
 		static Predicate()
 		{
 			Il2CppClassPointerStore<Predicate<T>>.NativeClassPtr = GenericClass("Predicate`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+			NativeMethodInfoPtr_Invoke = InvokeMethod(Il2CppClassPointerStore<Predicate<T>>.NativeClassPtr, 1);
 		}
 
 		public Predicate(IntPtr pointer)
 			: base(pointer)
 		{
 		}
+
+		public bool Invoke(T obj) => Unbox<bool>(InvokeNative(NativeMethodInfoPtr_Invoke, (typeof(T), obj)));
+
+		public static implicit operator Predicate<T>(System.Predicate<T> match) => DelegateSupport.ConvertDelegate<Predicate<T>>(match);
 	}
 
 	public class EventHandler : MulticastDelegate

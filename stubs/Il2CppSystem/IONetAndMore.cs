@@ -3,6 +3,7 @@
 // and the namespaces that the parts only import.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.IO
@@ -32,12 +33,42 @@ namespace Il2CppSystem.IO
 		{
 		}
 	}
+
+	public class MemoryStream : Stream
+	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor;
+		private static readonly IntPtr NativeMethodInfoPtr_ToArray;
+
+		static MemoryStream()
+		{
+			Il2CppClassPointerStore<MemoryStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "MemoryStream");
+			NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MemoryStream>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr_ToArray = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MemoryStream>.NativeClassPtr, false, "ToArray", "System.Byte[]");
+		}
+
+		public MemoryStream(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public MemoryStream()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MemoryStream>.NativeClassPtr))
+		{
+			NativeCall(NativeMethodInfoPtr__ctor, Pointer);
+		}
+
+		public Il2CppStructArray<byte> ToArray() => Il2CppObjectPool.Get<Il2CppStructArray<byte>>(InvokeVirtual(NativeMethodInfoPtr_ToArray));
+	}
 }
 
 namespace Il2CppSystem.IO.Compression
 {
 	public enum CompressionLevel
 	{
+		Optimal,
+		Fastest,
+		NoCompression,
+		SmallestSize
 	}
 }
 
@@ -56,8 +87,14 @@ namespace Il2CppSystem.Net
 		}
 	}
 
+	[Flags]
 	public enum DecompressionMethods
 	{
+		None = 0,
+		GZip = 1,
+		Deflate = 2,
+		Brotli = 4,
+		All = -1
 	}
 
 	public enum HttpStatusCode

@@ -1,7 +1,9 @@
 // Stand-in for the base library's text wrappers (Il2CppSystem.Text.StringBuilder, regular
-// expressions and the System.Text.Json types the parts pass, return and override).
+// expressions and the System.Text.Json types the parts pass, return and override, with the
+// document, element and writer calls that bridge native JSON to text).
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.Text
 {
@@ -39,15 +41,20 @@ namespace Il2CppSystem.Text.Json
 {
 	public sealed class JsonElement : ValueType
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_GetRawText;
+
 		static JsonElement()
 		{
 			Il2CppClassPointerStore<JsonElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json", "JsonElement");
+			NativeMethodInfoPtr_GetRawText = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonElement>.NativeClassPtr, false, "GetRawText", "System.String");
 		}
 
 		public JsonElement(IntPtr pointer)
 			: base(pointer)
 		{
 		}
+
+		public string GetRawText() => IL2CPP.Il2CppStringToManaged(NativeCall(NativeMethodInfoPtr_GetRawText, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))));
 	}
 
 	public sealed class Utf8JsonReader : ValueType
@@ -65,28 +72,65 @@ namespace Il2CppSystem.Text.Json
 
 	public class Utf8JsonWriter : Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor;
+		private static readonly IntPtr NativeMethodInfoPtr_Flush;
+
 		static Utf8JsonWriter()
 		{
 			Il2CppClassPointerStore<Utf8JsonWriter>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json", "Utf8JsonWriter");
+			NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf8JsonWriter>.NativeClassPtr, false, ".ctor", "System.Void", "System.IO.Stream", "System.Text.Json.JsonWriterOptions");
+			NativeMethodInfoPtr_Flush = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf8JsonWriter>.NativeClassPtr, false, "Flush", "System.Void");
 		}
 
 		public Utf8JsonWriter(IntPtr pointer)
 			: base(pointer)
 		{
 		}
+
+		public unsafe Utf8JsonWriter(IO.Stream utf8Json, JsonWriterOptions options = default)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Utf8JsonWriter>.NativeClassPtr))
+		{
+			NativeCall(NativeMethodInfoPtr__ctor, Pointer, IL2CPP.Il2CppObjectBaseToPtr(utf8Json), (IntPtr)(&options));
+		}
+
+		public void Flush() => InvokeVirtual(NativeMethodInfoPtr_Flush);
 	}
 
 	public class JsonDocument : Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Parse;
+		private static readonly IntPtr NativeMethodInfoPtr_get_RootElement;
+
 		static JsonDocument()
 		{
 			Il2CppClassPointerStore<JsonDocument>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json", "JsonDocument");
+			NativeMethodInfoPtr_Parse = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonDocument>.NativeClassPtr, false, "Parse", "System.Text.Json.JsonDocument", "System.String", "System.Text.Json.JsonDocumentOptions");
+			NativeMethodInfoPtr_get_RootElement = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonDocument>.NativeClassPtr, false, "get_RootElement", "System.Text.Json.JsonElement");
 		}
 
 		public JsonDocument(IntPtr pointer)
 			: base(pointer)
 		{
 		}
+
+		public static unsafe JsonDocument Parse(string json, JsonDocumentOptions options = default) =>
+			Il2CppObjectPool.Get<JsonDocument>(NativeCall(NativeMethodInfoPtr_Parse, IntPtr.Zero, IL2CPP.ManagedStringToIl2Cpp(json), (IntPtr)(&options)));
+
+		public JsonElement RootElement => new JsonElement(NativeCall(NativeMethodInfoPtr_get_RootElement, IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
+	}
+
+	public struct JsonDocumentOptions
+	{
+		private int _maxDepth;
+		private byte _commentHandling;
+		private bool _allowTrailingCommas;
+	}
+
+	public struct JsonWriterOptions
+	{
+		private IntPtr _encoder;
+		private int _optionsMask;
+		private int _maxDepth;
 	}
 
 	public class JsonSerializerOptions : Object

@@ -16,6 +16,11 @@ namespace Il2CppSystem.Threading
 			: base(pointer)
 		{
 		}
+
+		public CancellationToken()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr))
+		{
+		}
 	}
 }
 
