@@ -29,7 +29,7 @@ public sealed partial class ParticleSystem : Component
             var intPtr = (void**)null;
             // The native call returns a pointer to the result object. On failure, the pointer is
             // not usable and il2CppException holds the native exception instead.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_main_Public_get_MainModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_main_Public_get_MainModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             // This must run before intPtr2 is used. Otherwise a native failure would be wrapped as
             // if it were a valid module.
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
@@ -52,7 +52,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new EmissionModule(intPtr2);
         }
@@ -70,7 +70,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new ShapeModule(intPtr2);
         }
@@ -88,7 +88,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_velocityOverLifetime_Public_get_VelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_velocityOverLifetime_Public_get_VelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new VelocityOverLifetimeModule(intPtr2);
         }
@@ -106,7 +106,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new LimitVelocityOverLifetimeModule(intPtr2);
         }
@@ -124,7 +124,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new InheritVelocityModule(intPtr2);
         }
@@ -142,7 +142,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lifetimeByEmitterSpeed_Public_get_LifetimeByEmitterSpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lifetimeByEmitterSpeed_Public_get_LifetimeByEmitterSpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new LifetimeByEmitterSpeedModule(intPtr2);
         }
@@ -160,7 +160,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new ForceOverLifetimeModule(intPtr2);
         }
@@ -178,7 +178,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new ColorOverLifetimeModule(intPtr2);
         }
@@ -196,7 +196,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new ColorBySpeedModule(intPtr2);
         }
@@ -214,7 +214,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new SizeOverLifetimeModule(intPtr2);
         }
@@ -232,7 +232,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new SizeBySpeedModule(intPtr2);
         }
@@ -250,7 +250,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new RotationOverLifetimeModule(intPtr2);
         }
@@ -268,7 +268,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new RotationBySpeedModule(intPtr2);
         }
@@ -286,7 +286,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new ExternalForcesModule(intPtr2);
         }
@@ -304,7 +304,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new NoiseModule(intPtr2);
         }
@@ -322,7 +322,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new CollisionModule(intPtr2);
         }
@@ -340,7 +340,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new TriggerModule(intPtr2);
         }
@@ -358,7 +358,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new SubEmittersModule(intPtr2);
         }
@@ -376,7 +376,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new TextureSheetAnimationModule(intPtr2);
         }
@@ -394,7 +394,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lights_Public_get_LightsModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lights_Public_get_LightsModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new LightsModule(intPtr2);
         }
@@ -412,7 +412,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trails_Public_get_TrailModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trails_Public_get_TrailModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new TrailModule(intPtr2);
         }
@@ -430,7 +430,7 @@ public sealed partial class ParticleSystem : Component
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(IntPtr);
             var intPtr = (void**)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customData_Public_get_CustomDataModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customData_Public_get_CustomDataModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new CustomDataModule(intPtr2);
         }
@@ -454,7 +454,7 @@ public sealed partial class ParticleSystem : Component
         var intPtr = (void**)null;
         // The return value is ignored because a constructor yields nothing. Only the exception
         // slot is checked afterwards.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref il2CppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2CppException);
         // If the native constructor threw, the exception surfaces here and the partly built
         // wrapper is never handed to the caller.
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);

@@ -57,7 +57,7 @@ namespace AddressablesPlayAssetDelivery
             // The method is resolved against the object's runtime class, so an override in a
             // native subclass runs instead of this class's own body.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InvokeWaitForCompletion_Protected_Virtual_Boolean_0);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool; it is unboxed and read in place, which assumes
             // the result is never a null pointer.
@@ -76,7 +76,7 @@ namespace AddressablesPlayAssetDelivery
             args[0] = IL2CPP.ManagedStringToIl2Cpp(warningMsg);
             // Called directly, not through the virtual table, so the native private method runs
             // even if a subclass exists.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompleteOverride_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompleteOverride_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Any native exception raised by the call is rethrown here as a managed exception,
             // after the call has fully returned.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -91,7 +91,7 @@ namespace AddressablesPlayAssetDelivery
             // Resolved virtually for the same reason as InvokeWaitForCompletion, so a native
             // override of Execute is honoured.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -101,7 +101,7 @@ namespace AddressablesPlayAssetDelivery
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFromAssetPacksIfAvailable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFromAssetPacksIfAvailable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -111,7 +111,7 @@ namespace AddressablesPlayAssetDelivery
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFromEditorData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFromEditorData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -121,7 +121,7 @@ namespace AddressablesPlayAssetDelivery
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DownloadCustomAssetPacksData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DownloadCustomAssetPacksData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -135,7 +135,7 @@ namespace AddressablesPlayAssetDelivery
             // The map contents are handed over as a fresh native string; parsing and any failure
             // on bad contents happen on the native side and surface through the exception check.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(contents);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeBundleToAssetPackMap_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeBundleToAssetPackMap_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -149,7 +149,7 @@ namespace AddressablesPlayAssetDelivery
             // The non-throwing conversion is used for the argument, so a null info reaches the
             // native method as a null pointer rather than failing here.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(info);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDownloadStatus_Private_Void_AndroidAssetPackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDownloadStatus_Private_Void_AndroidAssetPackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -163,7 +163,7 @@ namespace AddressablesPlayAssetDelivery
             // A null location is passed through as a null pointer; how it is handled is left to
             // the native method.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(location);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppBundleTransformFunc_Private_String_IResourceLocation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppBundleTransformFunc_Private_String_IResourceLocation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string result is copied back into a managed string; a null native result
             // gives null.
@@ -180,7 +180,7 @@ namespace AddressablesPlayAssetDelivery
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(location);
             // Same argument and result handling as AppBundleTransformFunc, but through the
             // editor-data mapping.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorTransformFunc_Private_String_IResourceLocation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorTransformFunc_Private_String_IResourceLocation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -191,7 +191,7 @@ namespace AddressablesPlayAssetDelivery
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayAssetDeliveryInitializeOperation>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -203,7 +203,7 @@ namespace AddressablesPlayAssetDelivery
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(op);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DownloadCustomAssetPacksData_b__10_0_Private_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DownloadCustomAssetPacksData_b__10_0_Private_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -215,7 +215,7 @@ namespace AddressablesPlayAssetDelivery
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckDownloadStatus_b__12_0_Private_Void_AndroidAssetPackUseMobileDataRequestResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckDownloadStatus_b__12_0_Private_Void_AndroidAssetPackUseMobileDataRequestResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
