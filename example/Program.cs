@@ -10,6 +10,8 @@ namespace Example
 		{
 			Console.WriteLine("008 services environment: " + Parts.Environment());
 			Console.WriteLine("007 CDN cache catalog: " + Parts.Catalog());
+			Console.WriteLine("005 particle system module: " + Parts.ParticleModule());
+			Console.WriteLine("006 play asset delivery: " + Parts.AssetPackDelivery());
 		}
 	}
 }
