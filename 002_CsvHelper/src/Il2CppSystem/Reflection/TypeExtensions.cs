@@ -22,6 +22,14 @@ namespace Il2CppSystem.Reflection
     {
         private static readonly IntPtr NativeMethodInfoPtr_GetTypeInfo_Public_Static_TypeInfo_Type_0;
 
+        static TypeExtensions()
+        {
+            // A static class can't be a type argument of the class pointer store, so the pointer stays local.
+            IntPtr classPointer = IL2CPP.GetIl2CppClass("CsvHelper.dll", "System.Reflection", "TypeExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPointer);
+            NativeMethodInfoPtr_GetTypeInfo_Public_Static_TypeInfo_Type_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "GetTypeInfo", "System.Reflection.TypeInfo", "System.Type");
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 1019834, RefRangeEnd = 1019835, XrefRangeStart = 1019829, XrefRangeEnd = 1019834, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe TypeInfo GetTypeInfo(this Il2CppSystem.Type type)
