@@ -12,6 +12,7 @@ namespace Example
 			Console.WriteLine("007 CDN cache catalog: " + Parts.Catalog());
 			Console.WriteLine("005 particle system module: " + Parts.ParticleModule());
 			Console.WriteLine("006 play asset delivery: " + Parts.AssetPackDelivery());
+			Console.WriteLine("002 CSV conversion: " + Parts.CsvHelper());
 		}
 	}
 }
