@@ -19,7 +19,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 
         // Instance methods pass the native object pointer as the receiver; the null argument array
         // means the native method takes no parameters.
-        var __result = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_PIafatdxYkCnaRlTHfpdEpbgUCnxA_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_PIafatdxYkCnaRlTHfpdEpbgUCnxA_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Any exception thrown on the native side comes back through exc and is rethrown here as a
         // managed exception before the result is read, so a failed call never returns a half-valid
         // pointer.
@@ -35,7 +35,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
 
-        var __result = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_TggPnyHKtIGGxacYBPLEsDUIfYasA_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_TggPnyHKtIGGxacYBPLEsDUIfYasA_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStringArray>(__result);
     }
@@ -51,7 +51,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 
         // The argument array holds exactly one pointer, taken from the local on the stack; it is
         // valid only for the duration of this call.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_JUPIUnKCIUJVddxXtltRiRDulynU_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_JUPIUnKCIUJVddxXtltRiRDulynU_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns its bool boxed; unboxing reads the value in place, so a null box
         // from the runtime would fault here rather than yield false.
@@ -68,7 +68,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         IntPtr exc = IntPtr.Zero;
 
         // Returns null when the native lookup finds no controller with this name.
-        var __result = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_LIZhjHptIKUUPFZNArUYPnaApDrt_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_LIZhjHptIKUUPFZNArUYPnaApDrt_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.CustomController>(__result);
     }
@@ -82,7 +82,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 
         // The result is a native enumerable, not a managed one; enumerating it goes through the
         // native collection on every pass.
-        var __result = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_wmcKLXdoKFblkYmbGLKxIQYXGreM_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_wmcKLXdoKFblkYmbGLKxIQYXGreM_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Rewired.CustomController>>(__result);
     }
@@ -97,7 +97,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 
             // Returns the native list itself wrapped, so changes made by the native side show up
             // through the same wrapper.
-            var __result = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_PuZFUioEQVsoSeyNstSYzaMBDwBn_Public_get_IList_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_PuZFUioEQVsoSeyNstSYzaMBDwBn_Public_get_IList_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Rewired.Controller>>(__result);
         }
@@ -111,7 +111,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
 
-            var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_YslKDTHocfzlOinEdgdzcYBTQtsY_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_YslKDTHocfzlOinEdgdzcYBTQtsY_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The count arrives boxed as a native Int32 and is read back as a 32-bit int.
             return *(int*)(IL2CPP.il2cpp_object_unbox(ret));
@@ -126,7 +126,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 
         // Checks the manager's own controllers; the overloads below take an explicit list or
         // controller instead.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_xtAOAhEqvPcwmBBumhlgwYpguSdMA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_xtAOAhEqvPcwmBBumhlgwYpguSdMA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -137,7 +137,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
 
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_xtXPwUuyUqhfBClEQejgiPbJGWSfA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_xtXPwUuyUqhfBClEQejgiPbJGWSfA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -148,7 +148,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
 
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_VHSyTAIyrFTSIMIZAJnFVeQuuMOO_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_VHSyTAIyrFTSIMIZAJnFVeQuuMOO_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -159,7 +159,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
 
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_UCClsNFKrwIPOrFbYHbuTpGoWzWo_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_UCClsNFKrwIPOrFbYHbuTpGoWzWo_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -171,7 +171,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         IntPtr exc = IntPtr.Zero;
 
         // True when any controller reports activity, not merely when one is connected.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_BtEnOXHvdFEBaEeiBbvNBxunJcLeA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_BtEnOXHvdFEBaEeiBbvNBxunJcLeA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -186,7 +186,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 
         // The method info is looked up per closed generic type, so each TControllerType resolves
         // to its own native instantiation on first use.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.MethodInfoStoreGeneric_xtAOAhEqvPcwmBBumhlgwYpguSdMA_Private_Boolean_IList_1___0<TControllerType>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.MethodInfoStoreGeneric_xtAOAhEqvPcwmBBumhlgwYpguSdMA_Private_Boolean_IList_1___0<TControllerType>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -201,7 +201,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
 
         // This overload targets a native method taking a single Controller, distinct from the list
         // form above.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_xtAOAhEqvPcwmBBumhlgwYpguSdMA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_xtAOAhEqvPcwmBBumhlgwYpguSdMA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -214,7 +214,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         IntPtr exc = IntPtr.Zero;
 
         // Same pattern as HasJoysticks on a list: the pointer depends on TControllerType.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.MethodInfoStoreGeneric_xtXPwUuyUqhfBClEQejgiPbJGWSfA_Private_Boolean_IList_1___0<TControllerType>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.MethodInfoStoreGeneric_xtXPwUuyUqhfBClEQejgiPbJGWSfA_Private_Boolean_IList_1___0<TControllerType>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -226,7 +226,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         var argument = IL2CPP.Il2CppObjectBaseToPtr(controller);
         IntPtr exc = IntPtr.Zero;
 
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_xtXPwUuyUqhfBClEQejgiPbJGWSfA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_xtXPwUuyUqhfBClEQejgiPbJGWSfA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -239,7 +239,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         IntPtr exc = IntPtr.Zero;
 
         // Same pattern as HasJoysticks on a list: the pointer depends on TControllerType.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.MethodInfoStoreGeneric_VHSyTAIyrFTSIMIZAJnFVeQuuMOO_Private_Boolean_IList_1___0<TControllerType>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.MethodInfoStoreGeneric_VHSyTAIyrFTSIMIZAJnFVeQuuMOO_Private_Boolean_IList_1___0<TControllerType>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -251,7 +251,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         var argument = IL2CPP.Il2CppObjectBaseToPtr(controller);
         IntPtr exc = IntPtr.Zero;
 
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_VHSyTAIyrFTSIMIZAJnFVeQuuMOO_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_VHSyTAIyrFTSIMIZAJnFVeQuuMOO_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -264,7 +264,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         IntPtr exc = IntPtr.Zero;
 
         // Same pattern as HasJoysticks on a list: the pointer depends on TControllerType.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.MethodInfoStoreGeneric_UCClsNFKrwIPOrFbYHbuTpGoWzWo_Private_Boolean_IList_1___0<TControllerType>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.MethodInfoStoreGeneric_UCClsNFKrwIPOrFbYHbuTpGoWzWo_Private_Boolean_IList_1___0<TControllerType>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -276,7 +276,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         var argument = IL2CPP.Il2CppObjectBaseToPtr(controller);
         IntPtr exc = IntPtr.Zero;
 
-        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_UCClsNFKrwIPOrFbYHbuTpGoWzWo_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ControllerManagerInterop.NativeMethodInfoPtr_UCClsNFKrwIPOrFbYHbuTpGoWzWo_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&argument, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }

@@ -235,7 +235,7 @@ public sealed partial class ControllerManagerInterop : Il2CppSystem.Object
         // receiver.
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, arguments, out exception);
         // Any managed exception thrown inside the native call comes back through this out pointer
         // rather than unwinding, so it is rethrown here before the result is used; skipping this
         // would return a meaningless result silently.

@@ -211,7 +211,7 @@ public class PlayerManager : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(config);
 		// The native object is already allocated by the chained constructor; this call runs its
 		// native constructor on that object with the config argument.
-		IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_0, this.Pointer, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_0, this.Pointer, (void**)ptr, out intPtr);
 		// Turns a native exception into a managed throw, so a failed native constructor never
 		// returns a half-built wrapper silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -226,7 +226,7 @@ public class PlayerManager : Il2CppSystem.Object
 			IntPtr intPtr = default;
 			// Value-type results come back boxed from the native invoke and must be unboxed to
 			// read the int.
-			IntPtr zero = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_ActivePlayerCount_Public_get_Int32_0, this.Pointer, null, ref intPtr);
+			IntPtr zero = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_ActivePlayerCount_Public_get_Int32_0, this.Pointer, null, out intPtr);
 			// The exception check must come before the unbox: when the call throws, the returned
 			// pointer is not a valid box.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -240,7 +240,7 @@ public class PlayerManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default;
-			IntPtr zero = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_PlayerCount_Public_get_Int32_0, this.Pointer, null, ref intPtr);
+			IntPtr zero = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_PlayerCount_Public_get_Int32_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(zero);
 		}
@@ -255,7 +255,7 @@ public class PlayerManager : Il2CppSystem.Object
 			IntPtr intPtr = default;
 			// Unlike the stored slot fields above, this goes through the native getter, so
 			// whatever the getter computes is included.
-			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_AllPlayers_Public_get_Il2CppReferenceArray_1_Player_0, this.Pointer, null, ref intPtr);
+			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_AllPlayers_Public_get_Il2CppReferenceArray_1_Player_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero result becomes null rather than a wrapper around a null pointer.
 			return (ptr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::Rewired.Player>>(ptr);
@@ -269,7 +269,7 @@ public class PlayerManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default;
-			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_ActivePlayers_Public_get_Il2CppReferenceArray_1_Player_0, this.Pointer, null, ref intPtr);
+			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_ActivePlayers_Public_get_Il2CppReferenceArray_1_Player_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (ptr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::Rewired.Player>>(ptr);
 		}
@@ -286,7 +286,7 @@ public class PlayerManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default;
-			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_PlayerList_Public_get_IList_1_Player_0, this.Pointer, null, ref intPtr);
+			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_PlayerList_Public_get_IList_1_Player_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (ptr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<global::Rewired.Player>>(ptr);
 		}
@@ -299,7 +299,7 @@ public class PlayerManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default;
-			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_ActivePlayerList_Public_get_IList_1_Player_0, this.Pointer, null, ref intPtr);
+			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_ActivePlayerList_Public_get_IList_1_Player_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (ptr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<global::Rewired.Player>>(ptr);
 		}
@@ -311,7 +311,7 @@ public class PlayerManager : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default;
 		// The returned pointer is ignored because the native method returns void.
-		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_Refresh_Public_Void_0, this.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_Refresh_Public_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -322,7 +322,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_AssignJoystick_Public_Void_Joystick_0, this.Pointer, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_AssignJoystick_Public_Void_Joystick_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -333,7 +333,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_UnassignJoystick_Public_Void_Joystick_0, this.Pointer, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_UnassignJoystick_Public_Void_Joystick_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -344,7 +344,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_GetPlayerByName_Public_Player_String_0, this.Pointer, (void**)ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_GetPlayerByName_Public_Player_String_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A name with no match can come back as a zero pointer, which is returned here as null.
 		return (ptr2 == (nint)0) ? null : Il2CppObjectPool.Get<global::Rewired.Player>(ptr2);
@@ -355,7 +355,7 @@ public class PlayerManager : Il2CppSystem.Object
 	public unsafe global::Rewired.Player GetDefaultPlayer()
 	{
 		IntPtr intPtr = default;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_GetDefaultPlayer_Public_Player_0, this.Pointer, null, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_GetDefaultPlayer_Public_Player_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (ptr == (nint)0) ? null : Il2CppObjectPool.Get<global::Rewired.Player>(ptr);
 	}
@@ -367,7 +367,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_GetPlayerIdByName_Public_Int32_String_0, this.Pointer, (void**)ptr, ref intPtr);
+		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_GetPlayerIdByName_Public_Int32_String_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native int is returned as is; what value stands for a missing name is defined on the
 		// native side.
@@ -381,7 +381,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
-		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_HasController_Public_Boolean_Controller_0, this.Pointer, (void**)ptr, ref intPtr);
+		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_HasController_Public_Boolean_Controller_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Unboxes the native bool; this happens only after the exception check has passed.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(zero);
@@ -394,7 +394,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_HasJoystick_Public_Boolean_Joystick_0, this.Pointer, (void**)ptr, ref intPtr);
+		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_HasJoystick_Public_Boolean_Joystick_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(zero);
 	}
@@ -406,7 +406,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(customController);
-		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_HasCustomController_Public_Boolean_CustomController_0, this.Pointer, (void**)ptr, ref intPtr);
+		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_HasCustomController_Public_Boolean_CustomController_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(zero);
 	}
@@ -420,7 +420,7 @@ public class PlayerManager : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
 		// The native target is private; calling through its method handle reaches it regardless of
 		// access.
-		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_ShouldIgnoreJoystick_Private_Boolean_Joystick_0, this.Pointer, (void**)ptr, ref intPtr);
+		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_ShouldIgnoreJoystick_Private_Boolean_Joystick_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(zero);
 	}
@@ -432,7 +432,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_IsJoystickBlocked_Private_Boolean_Joystick_0, this.Pointer, (void**)ptr, ref intPtr);
+		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_IsJoystickBlocked_Private_Boolean_Joystick_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(zero);
 	}
@@ -444,7 +444,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		// Reads the count through the native method rather than from a stored field, so the value
 		// reflects native state at the moment of the call.
-		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_GetJoystickCount_Private_Int32_0, this.Pointer, null, ref intPtr);
+		IntPtr zero = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_GetJoystickCount_Private_Int32_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)IL2CPP.il2cpp_object_unbox(zero);
 	}

@@ -25,7 +25,7 @@ namespace Rewired
 				// Value-type results come back boxed; the pointer is unboxed and read as a 4-byte
 				// int, so the native getter's return type must stay Int32 or this read is
 				// misinterpreted.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				// Must run before the result pointer is touched: if the native call threw, arg
 				// holds the exception and intPtr is not a valid boxed value.
 				Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -46,7 +46,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				// A null native string pointer converts to a null managed string, so callers must
 				// handle null names as well as empty ones.
@@ -59,7 +59,7 @@ namespace Rewired
 				IntPtr arg = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_name_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_name_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 
 			}
@@ -77,7 +77,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_positiveName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_positiveName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -88,7 +88,7 @@ namespace Rewired
 				IntPtr arg = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_positiveName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_positiveName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 
 			}
@@ -102,7 +102,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_negativeName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_negativeName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -113,7 +113,7 @@ namespace Rewired
 				IntPtr arg = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_negativeName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_negativeName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 
 			}
@@ -126,7 +126,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_elementType_Public_get_ControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_elementType_Public_get_ControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				// The unbox is cast straight to ControllerElementType, so the managed enum must
 				// share the native enum's underlying size and values.
@@ -142,7 +142,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_compoundElementType_Public_get_CompoundControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_compoundElementType_Public_get_CompoundControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				// Same direct unbox as elementType; CompoundControllerElementType must match the
 				// native enum layout.
@@ -158,7 +158,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_glyph_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_glyph_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -186,7 +186,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_positiveGlyph_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_positiveGlyph_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -209,7 +209,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_negativeGlyph_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_negativeGlyph_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -235,7 +235,7 @@ namespace Rewired
 				// This getter is bound through a native method handle whose name differs from the
 				// property name; the handle, not the property name, decides which native value is
 				// read.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_wpsGaPrmnWutKXpOPeInjPdZzFEV_Private_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_wpsGaPrmnWutKXpOPeInjPdZzFEV_Private_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -249,7 +249,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_QxahyjKrSWpkJTxWSosySQZDBdlx_Private_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_QxahyjKrSWpkJTxWSosySQZDBdlx_Private_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -262,7 +262,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_rLCMlwHdygDpISOGMwuRSnWlbCBc_Private_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_rLCMlwHdygDpISOGMwuRSnWlbCBc_Private_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -279,7 +279,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_nonLocalizedName_Internal_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_nonLocalizedName_Internal_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -290,7 +290,7 @@ namespace Rewired
 				IntPtr arg = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_nonLocalizedName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_nonLocalizedName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 
 			}
@@ -303,7 +303,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_nonLocalizedPositiveName_Internal_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_nonLocalizedPositiveName_Internal_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -314,7 +314,7 @@ namespace Rewired
 				IntPtr arg = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_nonLocalizedPositiveName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_nonLocalizedPositiveName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 
 			}
@@ -327,7 +327,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_nonLocalizedNegativeName_Internal_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_nonLocalizedNegativeName_Internal_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -338,7 +338,7 @@ namespace Rewired
 				IntPtr arg = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_nonLocalizedNegativeName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_set_nonLocalizedNegativeName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 
 			}
@@ -355,7 +355,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -368,7 +368,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_positiveKey_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_positiveKey_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -381,7 +381,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_negativeKey_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_negativeKey_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -394,7 +394,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_isCompoundElement_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_isCompoundElement_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				// The boxed native bool is read as a one-byte C# bool, so any nonzero byte reads
 				// as true.

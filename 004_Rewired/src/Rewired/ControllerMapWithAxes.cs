@@ -340,4 +340,9 @@ public partial class ControllerMapWithAxes : ControllerMap
         NativeMethodInfoPtr_UhSmNPTQLinwgIhzileKXlsycjrQ_Private_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100666648);
         NativeMethodInfoPtr_EcIRbfsXGdsYyKhcQMuDxXKObSmu_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100666649);
     }
+
+    public ControllerMapWithAxes(IntPtr pointer)
+        : base(pointer)
+    {
+    }
 }

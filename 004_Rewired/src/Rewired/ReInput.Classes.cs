@@ -3,7 +3,7 @@ using Rewired.Interfaces;
 using Rewired.Utils;
 
 namespace Rewired {
-	public static partial class ReInput {
+	public abstract partial class ReInput {
 
 		/// <summary>
 		/// Contains settings values for load.
@@ -19,7 +19,7 @@ namespace Rewired {
 			/// Constructing one does not replace Instance; Instance returns ReInput.configHelper
 			/// only.
 			/// </summary>
-			public ConfigHelper() { }
+			public ConfigHelper() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr)) { }
 
 			/// <summary>
 			/// Each getter reads through the static ReInput.configHelper, not through this
@@ -48,19 +48,12 @@ namespace Rewired {
 
 			public bool alwaysUseUnityInput { get { return ReInput.configHelper.AlwaysUseUnityInput; } }
 
-			/// <summary>
-			/// Reads the lowercase member disableNativeInput, unlike most getters here, which read
-			/// a PascalCase counterpart.
-			/// </summary>
-			public bool disableNativeInput { get { return ReInput.configHelper.disableNativeInput; } }
+			public bool disableNativeInput { get { return ReInput.configHelper.DisableNativeInput; } }
 
 			public bool nativeMouseSupport { get { return ReInput.configHelper.NativeMouseSupport; } }
 			public bool nativeKeyboardSupport { get { return ReInput.configHelper.NativeKeyboardSupport; } }
 
-			/// <summary>
-			/// Also reads a lowercase member, enhancedDeviceSupport, rather than a PascalCase one.
-			/// </summary>
-			public bool enhancedDeviceSupport { get { return ReInput.configHelper.enhancedDeviceSupport; } }
+			public bool enhancedDeviceSupport { get { return ReInput.configHelper.EnhancedDeviceSupport; } }
 
 			/// <summary>
 			/// Returned as stored, with no range check or clamping applied here.

@@ -43,7 +43,7 @@ namespace Rewired {
                     nint exception = default;
                     // The getter takes no parameters, so a null argument array is passed.
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                     // A native exception is rethrown here as a managed one before the result is
                     // touched, so a failed call never reaches the unbox of an invalid result.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -59,7 +59,7 @@ namespace Rewired {
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     nint exception = default;
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_xAxis_Public_get_Axis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_xAxis_Public_get_Axis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A zero pointer means the native getter returned null. Any other pointer goes
                     // through the object pool, which maps the native object to a managed Axis
@@ -74,7 +74,7 @@ namespace Rewired {
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     nint exception = default;
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_yAxis_Public_get_Axis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_yAxis_Public_get_Axis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Same null mapping as xAxis. The two axes are separate native objects, so
                     // check each one on its own.
@@ -88,7 +88,7 @@ namespace Rewired {
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     nint exception = default;
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_value_Public_get_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_value_Public_get_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The Vector2 is copied out of the native box, so later native updates do not
                     // change the returned value.
@@ -102,7 +102,7 @@ namespace Rewired {
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     nint exception = default;
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_valuePrev_Public_get_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_valuePrev_Public_get_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Returns the previous frame's value as a copy. The shown code has no callers,
                     // and the behaviour depends on the native side having kept the prior value.
@@ -116,7 +116,7 @@ namespace Rewired {
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     nint exception = default;
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_valueRaw_Public_get_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_valueRaw_Public_get_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Copied by value like the other Vector2 getters; changing the result has no
                     // effect on the native element.
@@ -130,7 +130,7 @@ namespace Rewired {
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     nint exception = default;
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_valueRawPrev_Public_get_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_valueRawPrev_Public_get_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The raw previous value is read the same way, with no calibration on the
                     // managed side.
@@ -145,7 +145,7 @@ namespace Rewired {
                 nint* args = null;
                 // The native method returns void, so the result is ignored, but exceptions are
                 // still checked on the next line.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_eONGtYwbwtDdzfuKTLHYrUwrDqDB_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_eONGtYwbwtDdzfuKTLHYrUwrDqDB_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
@@ -156,7 +156,7 @@ namespace Rewired {
                 nint* args = null;
                 // Binds to a private native method through its handle. The managed name describes
                 // the use and does not come from the native metadata.
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_lzLnsOSukCpvoEItdbHMaegjnWRGb_Private_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_lzLnsOSukCpvoEItdbHMaegjnWRGb_Private_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(UnityEngine.Vector2*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -168,7 +168,7 @@ namespace Rewired {
                 nint* args = null;
                 // Returns a copy of the native Vector2. The managed side does no subtraction; any
                 // difference is computed natively.
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_beoaGlJEoyXbQqsvapsgEDZvmliEA_Private_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_beoaGlJEoyXbQqsvapsgEDZvmliEA_Private_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(UnityEngine.Vector2*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
