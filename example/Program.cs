@@ -13,6 +13,7 @@ namespace Example
 			Console.WriteLine("005 particle system module: " + Parts.ParticleModule());
 			Console.WriteLine("006 play asset delivery: " + Parts.AssetPackDelivery());
 			Console.WriteLine("002 CSV conversion: " + Parts.CsvHelper());
+			Console.WriteLine("004 input library: " + Parts.Rewired());
 		}
 	}
 }
