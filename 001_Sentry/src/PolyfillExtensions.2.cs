@@ -94,7 +94,7 @@ public static partial class PolyfillExtensions
         IntPtr* arguments = stackalloc IntPtr[3];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
         arguments[1] = UnboxedPointer(buffer);
-        arguments[2] = UnboxedPointer(cancellationToken);
+        arguments[2] = TokenPointer(cancellationToken);
         var result = InvokeStatic(NativeMethodInfoPtr_ReadAsync_Public_Static_ValueTask_1_Int32_Stream_Memory_1_Byte_CancellationToken_0, arguments);
         // The returned pointer is wrapped directly as the value task; the int result is available
         // only once it completes.
@@ -109,7 +109,7 @@ public static partial class PolyfillExtensions
         IntPtr* arguments = stackalloc IntPtr[3];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
         arguments[1] = UnboxedPointer(buffer);
-        arguments[2] = UnboxedPointer(cancellationToken);
+        arguments[2] = TokenPointer(cancellationToken);
         var result = InvokeStatic(NativeMethodInfoPtr_WriteAsync_Public_Static_ValueTask_Stream_ReadOnlyMemory_1_Byte_CancellationToken_0, arguments);
         return new Il2CppSystem.Threading.Tasks.ValueTask(result);
     }
@@ -119,7 +119,7 @@ public static partial class PolyfillExtensions
         IntPtr* arguments = stackalloc IntPtr[3];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
         arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(destination);
-        arguments[2] = UnboxedPointer(cancellationToken);
+        arguments[2] = TokenPointer(cancellationToken);
         // May return null if the native method returns null.
         return WrapObject<Task>(InvokeStatic(NativeMethodInfoPtr_CopyToAsync_Public_Static_Task_Stream_Stream_CancellationToken_0, arguments));
     }
@@ -183,7 +183,7 @@ public static partial class PolyfillExtensions
         IntPtr* arguments = stackalloc IntPtr[3];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
         arguments[1] = UnboxedPointer(buffer);
-        arguments[2] = UnboxedPointer(cancellationToken);
+        arguments[2] = TokenPointer(cancellationToken);
         var result = InvokeStatic(NativeMethodInfoPtr_ReadAsync_Public_Static_ValueTask_1_Int32_TextReader_Memory_1_Char_CancellationToken_0, arguments);
         return new Il2CppSystem.Threading.Tasks.ValueTask<int>(result);
     }
@@ -198,7 +198,7 @@ public static partial class PolyfillExtensions
         // il2cpp_runtime_invoke reports a native exception through the out parameter instead of
         // throwing, so the result must not be used until the next line has checked it; without
         // that check a failed call would return a null or garbage pointer silently.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }
@@ -210,6 +210,12 @@ public static partial class PolyfillExtensions
         // il2cpp_runtime_invoke expects value-type arguments by address. A null wrapper throws
         // here instead of passing a null pointer.
         return IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+    }
+
+    private static IntPtr TokenPointer(CancellationToken cancellationToken)
+    {
+        // A left-out token (null) passes the native default token: a zeroed CancellationToken.
+        return UnboxedPointer(cancellationToken ?? new CancellationToken());
     }
 
     private static unsafe bool UnboxBoolean(IntPtr boxed)
@@ -226,5 +232,33 @@ public static partial class PolyfillExtensions
         // other pointer is wrapped through the object pool, so the same native object maps to the
         // same wrapper type.
         return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(pointer);
+    }
+
+    /// <summary>
+    /// Per-instantiation caches of the closed generic methods, as in HashCode.
+    /// </summary>
+    private sealed class MethodInfoStoreGeneric_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0<TSource, TKey>
+    {
+        internal static IntPtr Pointer = GenericMethod(NativeMethodInfoPtr_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0, Il2CppClassPointerStore<TSource>.NativeClassPtr, Il2CppClassPointerStore<TKey>.NativeClassPtr);
+    }
+
+    private sealed class MethodInfoStoreGeneric_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0<TSource, TKey>
+    {
+        internal static IntPtr Pointer = GenericMethod(NativeMethodInfoPtr_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0, Il2CppClassPointerStore<TSource>.NativeClassPtr, Il2CppClassPointerStore<TKey>.NativeClassPtr);
+    }
+
+    private sealed class MethodInfoStoreGeneric_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0<TSource, TKey>
+    {
+        internal static IntPtr Pointer = GenericMethod(NativeMethodInfoPtr_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0, Il2CppClassPointerStore<TSource>.NativeClassPtr, Il2CppClassPointerStore<TKey>.NativeClassPtr);
+    }
+
+    private sealed class MethodInfoStoreGeneric_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_CancellationToken_0<TResult>
+    {
+        internal static IntPtr Pointer = GenericMethod(NativeMethodInfoPtr_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_CancellationToken_0, Il2CppClassPointerStore<TResult>.NativeClassPtr);
+    }
+
+    private static IntPtr GenericMethod(IntPtr definition, params IntPtr[] classes)
+    {
+        return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(definition, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(Array.ConvertAll(classes, klass => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(klass)))))));
     }
 }

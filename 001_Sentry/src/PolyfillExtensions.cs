@@ -8,9 +8,8 @@ public static partial class PolyfillExtensions
 {
     /// <summary>
     /// Each static handle identifies one native field or method, and every forwarding method below
-    /// passes its handle to the runtime invoke. A handle that was never resolved would make the
-    /// matching call fail in native code, so the forwarding methods depend on these having been set
-    /// beforehand.
+    /// passes its handle to the runtime invoke. The static constructor resolves, by name, the
+    /// handles that the forwarding methods use; the others stay zero.
     /// </summary>
     private static readonly IntPtr NativeFieldInfoPtr_parameterCache;
     private static readonly IntPtr NativeFieldInfoPtr_propertyCache;
@@ -125,6 +124,41 @@ public static partial class PolyfillExtensions
     private static readonly IntPtr NativeMethodInfoPtr_GetMemberWithSameMetadataDefinitionAs_Internal_Static_MemberInfo_Type_MemberInfo_0;
     private static readonly IntPtr NativeMethodInfoPtr_ReadAsStream_Public_Static_Stream_HttpContent_CancellationToken_0;
     private static readonly IntPtr NativeMethodInfoPtr_WriteRawValue_Public_Static_Void_Utf8JsonWriter_Il2CppStructArray_1_Byte_0;
+
+    static PolyfillExtensions()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "", "PolyfillExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_GetNullabilityInfo_Public_Static_NullabilityInfo_MemberInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNullabilityInfo", "System.Reflection.NullabilityInfo", "System.Reflection.MemberInfo");
+        NativeMethodInfoPtr_GetNullability_Public_Static_NullabilityState_MemberInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNullability", "System.Reflection.NullabilityState", "System.Reflection.MemberInfo");
+        NativeMethodInfoPtr_IsNullable_Public_Static_Boolean_MemberInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsNullable", "System.Boolean", "System.Reflection.MemberInfo");
+        NativeMethodInfoPtr_GetNullabilityInfo_Public_Static_NullabilityInfo_FieldInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNullabilityInfo", "System.Reflection.NullabilityInfo", "System.Reflection.FieldInfo");
+        NativeMethodInfoPtr_GetNullability_Public_Static_NullabilityState_FieldInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNullability", "System.Reflection.NullabilityState", "System.Reflection.FieldInfo");
+        NativeMethodInfoPtr_IsNullable_Public_Static_Boolean_FieldInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsNullable", "System.Boolean", "System.Reflection.FieldInfo");
+        NativeMethodInfoPtr_GetNullabilityInfo_Public_Static_NullabilityInfo_EventInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNullabilityInfo", "System.Reflection.NullabilityInfo", "System.Reflection.EventInfo");
+        NativeMethodInfoPtr_GetNullability_Public_Static_NullabilityState_EventInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNullability", "System.Reflection.NullabilityState", "System.Reflection.EventInfo");
+        NativeMethodInfoPtr_IsNullable_Public_Static_Boolean_EventInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsNullable", "System.Boolean", "System.Reflection.EventInfo");
+        NativeMethodInfoPtr_GetNullabilityInfo_Public_Static_NullabilityInfo_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNullabilityInfo", "System.Reflection.NullabilityInfo", "System.Reflection.PropertyInfo");
+        NativeMethodInfoPtr_GetNullability_Public_Static_NullabilityState_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNullability", "System.Reflection.NullabilityState", "System.Reflection.PropertyInfo");
+        NativeMethodInfoPtr_IsNullable_Public_Static_Boolean_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsNullable", "System.Boolean", "System.Reflection.PropertyInfo");
+        NativeMethodInfoPtr_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0 = IL2CPP.GetIl2CppMethod(klass, true, "MaxBy", "TSource", "System.Collections.Generic.IEnumerable<TSource>", "System.Func<TSource,TKey>", "System.Collections.Generic.IComparer<TKey>");
+        NativeMethodInfoPtr_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0 = IL2CPP.GetIl2CppMethod(klass, true, "MinBy", "TSource", "System.Collections.Generic.IEnumerable<TSource>", "System.Func<TSource,TKey>");
+        NativeMethodInfoPtr_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0 = IL2CPP.GetIl2CppMethod(klass, true, "MinBy", "TSource", "System.Collections.Generic.IEnumerable<TSource>", "System.Func<TSource,TKey>", "System.Collections.Generic.IComparer<TKey>");
+        NativeMethodInfoPtr_SequenceEqual_Public_Static_Boolean_ReadOnlySpan_1_Char_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "SequenceEqual", "System.Boolean", "System.ReadOnlySpan<System.Char>", "System.String");
+        NativeMethodInfoPtr_SequenceEqual_Public_Static_Boolean_Span_1_Char_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "SequenceEqual", "System.Boolean", "System.Span<System.Char>", "System.String");
+        NativeMethodInfoPtr_StartsWith_Public_Static_Boolean_Span_1_Char_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "StartsWith", "System.Boolean", "System.Span<System.Char>", "System.String");
+        NativeMethodInfoPtr_EndsWith_Public_Static_Boolean_Span_1_Char_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "EndsWith", "System.Boolean", "System.Span<System.Char>", "System.String");
+        NativeMethodInfoPtr_ReadAsync_Public_Static_ValueTask_1_Int32_Stream_Memory_1_Byte_CancellationToken_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReadAsync", "System.Threading.Tasks.ValueTask<System.Int32>", "System.IO.Stream", "System.Memory<System.Byte>", "System.Threading.CancellationToken");
+        NativeMethodInfoPtr_WriteAsync_Public_Static_ValueTask_Stream_ReadOnlyMemory_1_Byte_CancellationToken_0 = IL2CPP.GetIl2CppMethod(klass, false, "WriteAsync", "System.Threading.Tasks.ValueTask", "System.IO.Stream", "System.ReadOnlyMemory<System.Byte>", "System.Threading.CancellationToken");
+        NativeMethodInfoPtr_CopyToAsync_Public_Static_Task_Stream_Stream_CancellationToken_0 = IL2CPP.GetIl2CppMethod(klass, false, "CopyToAsync", "System.Threading.Tasks.Task", "System.IO.Stream", "System.IO.Stream", "System.Threading.CancellationToken");
+        NativeMethodInfoPtr_CopyTo_Public_Static_Void_String_Span_1_Char_0 = IL2CPP.GetIl2CppMethod(klass, false, "CopyTo", "System.Void", "System.String", "System.Span<System.Char>");
+        NativeMethodInfoPtr_TryCopyTo_Public_Static_Boolean_String_Span_1_Char_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryCopyTo", "System.Boolean", "System.String", "System.Span<System.Char>");
+        NativeMethodInfoPtr_Append_Public_Static_StringBuilder_StringBuilder_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethod(klass, false, "Append", "System.Text.StringBuilder", "System.Text.StringBuilder", "System.ReadOnlySpan<System.Char>");
+        NativeMethodInfoPtr_Equals_Public_Static_Boolean_StringBuilder_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethod(klass, false, "Equals", "System.Boolean", "System.Text.StringBuilder", "System.ReadOnlySpan<System.Char>");
+        NativeMethodInfoPtr_WaitAsync_Public_Static_Task_Task_CancellationToken_0 = IL2CPP.GetIl2CppMethod(klass, false, "WaitAsync", "System.Threading.Tasks.Task", "System.Threading.Tasks.Task", "System.Threading.CancellationToken");
+        NativeMethodInfoPtr_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_CancellationToken_0 = IL2CPP.GetIl2CppMethod(klass, true, "WaitAsync", "System.Threading.Tasks.Task<TResult>", "System.Threading.Tasks.Task<TResult>", "System.Threading.CancellationToken");
+        NativeMethodInfoPtr_ReadAsync_Public_Static_ValueTask_1_Int32_TextReader_Memory_1_Char_CancellationToken_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReadAsync", "System.Threading.Tasks.ValueTask<System.Int32>", "System.IO.TextReader", "System.Memory<System.Char>", "System.Threading.CancellationToken");
+    }
 
     /// <summary>
     /// This forwards GetNullabilityInfo for a general MemberInfo to the native implementation. The

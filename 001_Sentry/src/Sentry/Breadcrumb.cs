@@ -12,11 +12,20 @@ namespace Sentry;
 /// <summary>
 /// Breadcrumb to record individual events up to a maximum.
 /// </summary>
-public sealed class Breadcrumb : IJsonSerializable
+public sealed class Breadcrumb : IJsonSerializable, ISentryJsonSerializable
 {
     private IReadOnlyDictionary<string, string>? _data;
     private string _message;
     private bool _sendDefaultPii;
+
+    /// <summary>
+    /// The native class stands for this type where wrappers take it as a type argument (the
+    /// options' breadcrumb hooks).
+    /// </summary>
+    static Breadcrumb()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<Breadcrumb>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "Breadcrumb");
+    }
 
     /// <summary>
     /// Creates an instance of <see cref="Breadcrumb"/>

@@ -25,6 +25,7 @@ public sealed class Contexts : Il2CppSystem.Collections.Concurrent.ConcurrentDic
     private static readonly nint FromJsonMethod;
     private static readonly nint ReplaceWithMethod;
     private static readonly nint NullIfEmptyMethod;
+    private static readonly nint RedactMethod;
 
     static Contexts()
     {
@@ -50,6 +51,8 @@ public sealed class Contexts : Il2CppSystem.Collections.Concurrent.ConcurrentDic
         FromJsonMethod = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663500);
         ReplaceWithMethod = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663501);
         NullIfEmptyMethod = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663502);
+        // No token is given for Redact, so it is found by name.
+        RedactMethod = IL2CPP.GetIl2CppMethod(classPointer, false, "Redact", "System.Void");
     }
 
     /// <summary>
@@ -130,6 +133,11 @@ public sealed class Contexts : Il2CppSystem.Collections.Concurrent.ConcurrentDic
     public unsafe Contexts? NullIfEmpty()
     {
         return Wrap<Contexts>(Invoke(NullIfEmptyMethod, null));
+    }
+
+    public unsafe void Redact()
+    {
+        Invoke(RedactMethod, null);
     }
 
     private unsafe nint Invoke(nint method, void** arguments)

@@ -9,6 +9,17 @@ namespace Sentry {
         
         private static readonly System.IntPtr NativeMethodInfoPtr_SetFingerprint_Public_Static_Void_IEventLike_Il2CppStringArray_0;
 
+        static EventLikeExtensions()
+        {
+            // A static class can't key the class pointer store, so its class is held locally; the
+            // handles have no tokens here and are found by name.
+            System.IntPtr klass = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "EventLikeExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_HasUser_Public_Static_Boolean_IEventLike_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "HasUser", "System.Boolean", "Sentry.IEventLike");
+            NativeMethodInfoPtr_SetFingerprint_Public_Static_Void_IEventLike_IEnumerable_1_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "SetFingerprint", "System.Void", "Sentry.IEventLike", "System.Collections.Generic.IEnumerable<System.String>");
+            NativeMethodInfoPtr_SetFingerprint_Public_Static_Void_IEventLike_Il2CppStringArray_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "SetFingerprint", "System.Void", "Sentry.IEventLike", "System.String[]");
+        }
+
 		// System.Void Sentry.EventLikeExtensions::SetFingerprint(Sentry.IEventLike eventLike, Il2CppSystem.Collections.Generic.IEnumerable`1<System.String> fingerprint)
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 744187, XrefRangeEnd = 744197, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

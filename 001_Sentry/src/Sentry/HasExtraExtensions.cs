@@ -5,6 +5,15 @@ namespace Sentry {
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_SetExtras_Public_Static_Void_IHasExtra_IEnumerable_1_KeyValuePair_2_String_Object_0;
 
+        static HasExtraExtensions()
+        {
+            // A static class can't key the class pointer store, so its class is held locally; the
+            // handle has no token here and is found by name.
+            System.IntPtr klass = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "HasExtraExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_SetExtras_Public_Static_Void_IHasExtra_IEnumerable_1_KeyValuePair_2_String_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "SetExtras", "System.Void", "Sentry.IHasExtra", "System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<System.String,System.Object>>");
+        }
+
 		// System.Void Sentry.HasExtraExtensions::SetExtras(Sentry.IHasExtra hasExtra, Il2CppSystem.Collections.Generic.IEnumerable`1<Il2CppSystem.Collections.Generic.KeyValuePair`2<System.String,System.Object>> values)
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 744240, XrefRangeEnd = 744267, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

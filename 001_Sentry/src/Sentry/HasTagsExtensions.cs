@@ -5,6 +5,15 @@ namespace Sentry {
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_SetTags_Public_Static_Void_IHasTags_IEnumerable_1_KeyValuePair_2_String_String_0;
 
+        static HasTagsExtensions()
+        {
+            // A static class can't key the class pointer store, so its class is held locally; the
+            // handle has no token here and is found by name.
+            System.IntPtr klass = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "HasTagsExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_SetTags_Public_Static_Void_IHasTags_IEnumerable_1_KeyValuePair_2_String_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "SetTags", "System.Void", "Sentry.IHasTags", "System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<System.String,System.String>>");
+        }
+
 		// System.Void Sentry.HasTagsExtensions::SetTags(Sentry.IHasTags hasTags, Il2CppSystem.Collections.Generic.IEnumerable`1<Il2CppSystem.Collections.Generic.KeyValuePair`2<System.String,System.String>> tags)
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 744303, XrefRangeEnd = 744330, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -15,6 +15,15 @@ namespace Sentry
     {
         private static readonly IntPtr NativeMethodInfoPtr_GetCookies_Internal_Static_String_HttpHeaders_0;
 
+        static HttpHeadersExtensions()
+        {
+            // A static class can't key the class pointer store, so its class is held locally; the
+            // handle has no token here and is found by name.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "HttpHeadersExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_GetCookies_Internal_Static_String_HttpHeaders_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetCookies", "System.String", "System.Net.Http.Headers.HttpHeaders");
+        }
+
         [CallerCount(4)]
         [CachedScanResults(RefRangeStart = 743733, RefRangeEnd = 743737, XrefRangeStart = 743726, XrefRangeEnd = 743733, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe string GetCookies(this Il2CppSystem.Net.Http.Headers.HttpHeaders headers)

@@ -52,4 +52,12 @@ public class IJsonSerializable : Il2CppObjectBase
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// For managed implementations (Breadcrumb), which have no native object behind them.
+	/// </summary>
+	protected IJsonSerializable()
+		: base(IntPtr.Zero)
+	{
+	}
 }

@@ -231,6 +231,26 @@ namespace Sentry
 
 		private static readonly IntPtr NativeMethodInfoPtr_LastCreatedSpan_Internal_Static_ISpan_Scope_0;
 
+		static ScopeExtensions()
+		{
+			// A static class can't key the class pointer store, so its class is held locally; the
+			// handles have no tokens here and are found by name.
+			IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "ScopeExtensions");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_GetAllEventProcessors_Public_Static_IEnumerable_1_ISentryEventProcessor_Scope_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAllEventProcessors", "System.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventProcessor>", "Sentry.Scope");
+			NativeMethodInfoPtr_GetAllTransactionProcessors_Public_Static_IEnumerable_1_ISentryTransactionProcessor_Scope_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAllTransactionProcessors", "System.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryTransactionProcessor>", "Sentry.Scope");
+			NativeMethodInfoPtr_GetAllExceptionProcessors_Public_Static_IEnumerable_1_ISentryEventExceptionProcessor_Scope_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAllExceptionProcessors", "System.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventExceptionProcessor>", "Sentry.Scope");
+			NativeMethodInfoPtr_AddExceptionProcessor_Public_Static_Void_Scope_ISentryEventExceptionProcessor_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddExceptionProcessor", "System.Void", "Sentry.Scope", "Sentry.Extensibility.ISentryEventExceptionProcessor");
+			NativeMethodInfoPtr_AddExceptionProcessors_Public_Static_Void_Scope_IEnumerable_1_ISentryEventExceptionProcessor_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddExceptionProcessors", "System.Void", "Sentry.Scope", "System.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventExceptionProcessor>");
+			NativeMethodInfoPtr_AddEventProcessor_Public_Static_Void_Scope_ISentryEventProcessor_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddEventProcessor", "System.Void", "Sentry.Scope", "Sentry.Extensibility.ISentryEventProcessor");
+			NativeMethodInfoPtr_AddEventProcessor_Public_Static_Void_Scope_Func_2_SentryEvent_SentryEvent_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddEventProcessor", "System.Void", "Sentry.Scope", "System.Func<Sentry.SentryEvent,Sentry.SentryEvent>");
+			NativeMethodInfoPtr_AddEventProcessors_Public_Static_Void_Scope_IEnumerable_1_ISentryEventProcessor_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddEventProcessors", "System.Void", "Sentry.Scope", "System.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventProcessor>");
+			NativeMethodInfoPtr_AddTransactionProcessor_Public_Static_Void_Scope_ISentryTransactionProcessor_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddTransactionProcessor", "System.Void", "Sentry.Scope", "Sentry.Extensibility.ISentryTransactionProcessor");
+			NativeMethodInfoPtr_AddTransactionProcessor_Public_Static_Void_Scope_Func_2_Transaction_Transaction_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddTransactionProcessor", "System.Void", "Sentry.Scope", "System.Func<Sentry.Transaction,Sentry.Transaction>");
+			NativeMethodInfoPtr_AddTransactionProcessors_Public_Static_Void_Scope_IEnumerable_1_ISentryTransactionProcessor_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddTransactionProcessors", "System.Void", "Sentry.Scope", "System.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryTransactionProcessor>");
+			NativeMethodInfoPtr_LastCreatedSpan_Internal_Static_ISpan_Scope_0 = IL2CPP.GetIl2CppMethod(klass, false, "LastCreatedSpan", "Sentry.ISpan", "Sentry.Scope");
+		}
+
 		/// <summary>
 		/// Holder for cached lambda state that belongs to LastCreatedSpan. The lambda's instance
 		/// and its cached delegate live in native static fields, which are reached through the
@@ -325,6 +345,16 @@ namespace Sentry
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__LastCreatedSpan_b__14_0_Internal_Boolean_ISpan_0;
+
+			static __c()
+			{
+				Il2CppClassPointerStore<ScopeExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "ScopeExtensions"), "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScopeExtensions.__c>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions.__c>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__14_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions.__c>.NativeClassPtr, "<>9__14_0");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__LastCreatedSpan_b__14_0_Internal_Boolean_ISpan_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions.__c>.NativeClassPtr, false, "<LastCreatedSpan>b__14_0", "System.Boolean", "Sentry.ISpan");
+			}
 		}
 		/// <summary>
 		/// Managed view of the native iterator object behind GetAllEventProcessors. It exposes both
@@ -622,6 +652,27 @@ namespace Sentry
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryEventProcessor_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+			static _GetAllEventProcessors_d__0()
+			{
+				Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "ScopeExtensions"), "<GetAllEventProcessors>d__0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr_scope = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, "scope");
+				NativeFieldInfoPtr___3__scope = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, "<>3__scope");
+				NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, "<>7__wrap1");
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+				NativeMethodInfoPtr___m__Finally2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, false, "<>m__Finally2", "System.Void");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryEventProcessor__get_Current_Private_Virtual_Final_New_get_ISentryEventProcessor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryEventProcessor>.get_Current", "Sentry.Extensibility.ISentryEventProcessor");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryEventProcessor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventProcessor>.GetEnumerator", "System.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryEventProcessor>");
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllEventProcessors_d__0>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+			}
 		}
 		/// <summary>
 		/// Native iterator for GetAllExceptionProcessors. It follows the same rules as the
@@ -866,6 +917,27 @@ namespace Sentry
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventExceptionProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryEventExceptionProcessor_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+			static _GetAllExceptionProcessors_d__2()
+			{
+				Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "ScopeExtensions"), "<GetAllExceptionProcessors>d__2");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr_scope = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, "scope");
+				NativeFieldInfoPtr___3__scope = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, "<>3__scope");
+				NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, "<>7__wrap1");
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+				NativeMethodInfoPtr___m__Finally2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, false, "<>m__Finally2", "System.Void");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryEventExceptionProcessor__get_Current_Private_Virtual_Final_New_get_ISentryEventExceptionProcessor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryEventExceptionProcessor>.get_Current", "Sentry.Extensibility.ISentryEventExceptionProcessor");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventExceptionProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryEventExceptionProcessor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventExceptionProcessor>.GetEnumerator", "System.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryEventExceptionProcessor>");
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+			}
 		}
 		/// <summary>
 		/// Native iterator for GetAllTransactionProcessors. It has the same fields and method set
@@ -1109,6 +1181,27 @@ namespace Sentry
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryTransactionProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryTransactionProcessor_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+			static _GetAllTransactionProcessors_d__1()
+			{
+				Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "ScopeExtensions"), "<GetAllTransactionProcessors>d__1");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr_scope = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, "scope");
+				NativeFieldInfoPtr___3__scope = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, "<>3__scope");
+				NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, "<>7__wrap1");
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+				NativeMethodInfoPtr___m__Finally2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, false, "<>m__Finally2", "System.Void");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryTransactionProcessor__get_Current_Private_Virtual_Final_New_get_ISentryTransactionProcessor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryTransactionProcessor>.get_Current", "Sentry.Extensibility.ISentryTransactionProcessor");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryTransactionProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryTransactionProcessor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryTransactionProcessor>.GetEnumerator", "System.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryTransactionProcessor>");
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScopeExtensions._GetAllTransactionProcessors_d__1>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+			}
 		}
 	}
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text.Json;
 using Sentry.Extensibility;
 using Sentry.Internal;
+using Sentry.Internal.Extensions;
 using Sentry.PlatformAbstractions;
 using Sentry.Protocol;
 using Sentry.Infrastructure;
@@ -31,6 +32,15 @@ public sealed class SentryEvent : IWritableJsonSerializable
     private List<Breadcrumb>? _breadcrumbs;
     private Dictionary<string, object?>? _extra;
     private Dictionary<string, string>? _tags;
+
+    /// <summary>
+    /// The native class stands for this type where wrappers take it as a type argument (the
+    /// options' event hooks).
+    /// </summary>
+    static SentryEvent()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<SentryEvent>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SentryEvent");
+    }
 
     /// <summary>
     /// The names and versions of the modules loaded by the application.
@@ -598,9 +608,9 @@ public sealed class SentryEvent : IWritableJsonSerializable
                 .Select(Breadcrumb.FromJson)
                 .ToList();
 
-            var contexts = json.GetPropertyOrNull("contexts")?.Pipe(Contexts.FromJson);
-            var sentryMessage = json.GetPropertyOrNull("message")?.Pipe(SentryMessage.FromJson);
-            var user = json.GetPropertyOrNull("user")?.Pipe(User.FromJson);
+            var contexts = json.GetPropertyOrNull("contexts")?.ToNative().Pipe(Contexts.FromJson);
+            var sentryMessage = json.GetPropertyOrNull("message")?.ToNative().Pipe(SentryMessage.FromJson);
+            var user = json.GetPropertyOrNull("user")?.ToNative().Pipe(User.FromJson);
             // A missing timestamp becomes the current time in the constructor. A present timestamp
             // that is not a valid date makes GetDateTimeOffset throw.
             var timestamp = json.GetPropertyOrNull("timestamp")?.GetDateTimeOffset();
@@ -609,8 +619,8 @@ public sealed class SentryEvent : IWritableJsonSerializable
             var fingerprint = json.GetPropertyOrNull("fingerprint")?.EnumerateArray()
                 .Select(j => j.GetString()!)
                 .ToList();
-            var sdk = json.GetPropertyOrNull("sdk")?.Pipe(SdkVersion.FromJson);
-            var request = json.GetPropertyOrNull("request")?.Pipe(Request.FromJson);
+            var sdk = json.GetPropertyOrNull("sdk")?.ToNative().Pipe(SdkVersion.FromJson);
+            var request = json.GetPropertyOrNull("request")?.ToNative().Pipe(Request.FromJson);
             var extra = json.GetPropertyOrNull("extra")?.GetDictionaryOrNull();
             var tags = json.GetPropertyOrNull("tags")?.GetStringDictionaryOrNull();
 

@@ -17,6 +17,17 @@ public static class SentryScopeManagerExtensions
 
     private static readonly IntPtr NativeMethodInfoPtr_WithScopeAsync_Public_Static_Task_1_T_ISentryScopeManager_Func_2_Scope_Task_1_T_0;
 
+    static SentryScopeManagerExtensions()
+    {
+        // A static class can't key the class pointer store, so its class is held locally; the
+        // handles have no tokens here and are found by name.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SentryScopeManagerExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_WithScope_Public_Static_T_ISentryScopeManager_Func_2_Scope_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "WithScope", "T", "Sentry.ISentryScopeManager", "System.Func<Sentry.Scope,T>");
+        NativeMethodInfoPtr_WithScopeAsync_Public_Static_Task_ISentryScopeManager_Func_2_Scope_Task_0 = IL2CPP.GetIl2CppMethod(klass, false, "WithScopeAsync", "System.Threading.Tasks.Task", "Sentry.ISentryScopeManager", "System.Func<Sentry.Scope,System.Threading.Tasks.Task>");
+        NativeMethodInfoPtr_WithScopeAsync_Public_Static_Task_1_T_ISentryScopeManager_Func_2_Scope_Task_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "WithScopeAsync", "System.Threading.Tasks.Task<T>", "Sentry.ISentryScopeManager", "System.Func<Sentry.Scope,System.Threading.Tasks.Task<T>>");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 749928, XrefRangeEnd = 749949, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe T WithScope<T>(this ISentryScopeManager scopeManager, Il2CppSystem.Func<Scope, T> scopeCallback)
@@ -74,11 +85,11 @@ public static class SentryScopeManagerExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_WithScope_Public_Static_T_ISentryScopeManager_Func_2_Scope_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithScope_Public_Static_T_ISentryScopeManager_Func_2_Scope_T_0, IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SentryScopeManagerExtensions"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_WithScopeAsync_Public_Static_Task_1_T_ISentryScopeManager_Func_2_Scope_Task_1_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithScopeAsync_Public_Static_Task_1_T_ISentryScopeManager_Func_2_Scope_Task_1_T_0, IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SentryScopeManagerExtensions"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }

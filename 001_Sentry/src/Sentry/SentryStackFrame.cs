@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text.Json;
 using Sentry.Extensibility;
 using Sentry.Internal;
+using Sentry.Internal.Extensions;
 using Sentry.Protocol;
 using Sentry.Reflection;
 
@@ -17,6 +18,15 @@ namespace Sentry
     /// </remarks>
     public sealed class SentryStackFrame : ISentryJsonSerializable
     {
+        /// <summary>
+        /// The native class stands for this type where wrappers take it as a type argument (a
+        /// profile's frames).
+        /// </summary>
+        static SentryStackFrame()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<SentryStackFrame>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SentryStackFrame");
+        }
+
         /// <summary>
         /// The setters are private, so these lists are filled only by FromJson; callers see them
         /// through the read-only-typed properties below.

@@ -1,3 +1,6 @@
+using System;
+using System.Threading;
+
 namespace Sentry;
 
 /// <summary>
@@ -162,13 +165,14 @@ public class Session
         return new SessionUpdate(
             Id,
             DistinctId,
-            init,
-            timestamp,
+            StartTimestamp,
             Release,
             Environment,
             IpAddress,
             UserAgent,
             errorCount,
+            init,
+            timestamp,
             sequenceNumber,
             status);
     }

@@ -124,7 +124,7 @@ public class SessionUpdate : Il2CppSystem.Object
 			IntPtr exception = IntPtr.Zero;
 			// Getters take no arguments, so the argument array is null. Value-type results come
 			// back boxed.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_Virtual_Final_New_get_SentryId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_Virtual_Final_New_get_SentryId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// The exception pointer is checked before the result is touched, because the result is
 			// not meaningful when the call threw.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -141,7 +141,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DistinctId_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DistinctId_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}
@@ -153,7 +153,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartTimestamp_Public_Virtual_Final_New_get_DateTimeOffset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartTimestamp_Public_Virtual_Final_New_get_DateTimeOffset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Il2CppSystem.DateTimeOffset*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -166,7 +166,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Release_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Release_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}
@@ -179,7 +179,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Environment_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Environment_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}
@@ -191,7 +191,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IpAddress_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IpAddress_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}
@@ -204,7 +204,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserAgent_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserAgent_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}
@@ -216,7 +216,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same unbox-and-copy pattern as the other value-type getters, reading a 32-bit int.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -229,7 +229,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInitial_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInitial_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -241,7 +241,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Timestamp_Public_get_DateTimeOffset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Timestamp_Public_get_DateTimeOffset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Il2CppSystem.DateTimeOffset*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -254,7 +254,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SequenceNumber_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SequenceNumber_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -267,7 +267,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Duration is computed on the native side, which is why there is no backing field for
 			// it here.
@@ -281,7 +281,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndStatus_Public_get_Nullable_1_SessionEndStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndStatus_Public_get_Nullable_1_SessionEndStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed return value is wrapped as a Nullable object. EndStatus is read through
 			// that wrapper rather than by unboxing a raw enum.
@@ -300,7 +300,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(writer);
 		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(logger);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_Utf8JsonWriter_IDiagnosticLogger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_Utf8JsonWriter_IDiagnosticLogger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -312,7 +312,7 @@ public class SessionUpdate : Il2CppSystem.Object
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(json));
 		IntPtr exception = IntPtr.Zero;
 		// FromJson is static, so no instance pointer is passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromJson_Public_Static_SessionUpdate_JsonElement_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromJson_Public_Static_SessionUpdate_JsonElement_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null. Otherwise the pool supplies the managed wrapper for that
@@ -326,6 +326,30 @@ public class SessionUpdate : Il2CppSystem.Object
 	public SessionUpdate(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// DateTimeOffset and a nullable enum have the native layouts, so value arguments are passed
+	/// as the addresses of the managed values.
+	/// </summary>
+	public unsafe SessionUpdate(SentryId id, string distinctId, DateTimeOffset startTimestamp, string release, string environment, string ipAddress, string userAgent, int errorCount, bool isInitial, DateTimeOffset timestamp, int sequenceNumber, SessionEndStatus? endStatus)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SessionUpdate>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[12];
+		*ptr = (IntPtr)(&id);
+		*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(distinctId);
+		*(ptr + 2) = (IntPtr)(&startTimestamp);
+		*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(release);
+		*(ptr + 4) = IL2CPP.ManagedStringToIl2Cpp(environment);
+		*(ptr + 5) = IL2CPP.ManagedStringToIl2Cpp(ipAddress);
+		*(ptr + 6) = IL2CPP.ManagedStringToIl2Cpp(userAgent);
+		*(ptr + 7) = (IntPtr)(&errorCount);
+		*(ptr + 8) = (IntPtr)(&isInitial);
+		*(ptr + 9) = (IntPtr)(&timestamp);
+		*(ptr + 10) = (IntPtr)(&sequenceNumber);
+		*(ptr + 11) = (IntPtr)(&endStatus);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SentryId_String_DateTimeOffset_String_String_String_String_Int32_Boolean_DateTimeOffset_Int32_Nullable_1_SessionEndStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe SentryId _Id_k__BackingField

@@ -18,6 +18,18 @@ namespace Sentry
 		private static readonly nint NativeMethodInfoPtr_GetTransaction_Public_Static_ITransaction_ISpan_0;
 		private static readonly nint NativeMethodInfoPtr_GetDbParentSpan_Internal_Static_ISpan_ISpan_0;
 
+		static SpanExtensions()
+		{
+			// A static class can't key the class pointer store, so its class is held locally; the
+			// handles have no tokens here and are found by name.
+			nint klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SpanExtensions");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_StartChild_Public_Static_ISpan_ISpan_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "StartChild", "Sentry.ISpan", "Sentry.ISpan", "System.String", "System.String");
+			NativeMethodInfoPtr_StartChild_Internal_Static_ISpan_ISpan_SpanContext_0 = IL2CPP.GetIl2CppMethod(klass, false, "StartChild", "Sentry.ISpan", "Sentry.ISpan", "Sentry.SpanContext");
+			NativeMethodInfoPtr_GetTransaction_Public_Static_ITransaction_ISpan_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTransaction", "Sentry.ITransaction", "Sentry.ISpan");
+			NativeMethodInfoPtr_GetDbParentSpan_Internal_Static_ISpan_ISpan_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetDbParentSpan", "Sentry.ISpan", "Sentry.ISpan");
+		}
+
 		/// <summary>
 		/// Starts a child span under span. The arguments go into a stack buffer in the native
 		/// parameter order: span, operation, description. Reordering them would put the strings in
@@ -95,6 +107,18 @@ namespace Sentry
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 			private static readonly nint NativeMethodInfoPtr__GetDbParentSpan_b__3_0_Internal_DateTimeOffset_ISpan_0;
 			private static readonly nint NativeMethodInfoPtr__GetDbParentSpan_b__3_1_Internal_Boolean_ISpan_0;
+
+			static __c()
+			{
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.SpanExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SpanExtensions"), "<>c");
+				IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.SpanExtensions.__c>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.SpanExtensions.__c>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.SpanExtensions.__c>.NativeClassPtr, "<>9__3_0");
+				NativeFieldInfoPtr___9__3_1 = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.SpanExtensions.__c>.NativeClassPtr, "<>9__3_1");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.SpanExtensions.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__GetDbParentSpan_b__3_0_Internal_DateTimeOffset_ISpan_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.SpanExtensions.__c>.NativeClassPtr, false, "<GetDbParentSpan>b__3_0", "System.DateTimeOffset", "Sentry.ISpan");
+				NativeMethodInfoPtr__GetDbParentSpan_b__3_1_Internal_Boolean_ISpan_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sentry.SpanExtensions.__c>.NativeClassPtr, false, "<GetDbParentSpan>b__3_1", "System.Boolean", "Sentry.ISpan");
+			}
 
 			/// <summary>
 			/// Allocates a fresh native object of this class, then runs its native parameterless

@@ -19,6 +19,16 @@ public static class SubstringOrRegexPatternExtensions
 
     private static readonly IntPtr NativeMethodInfoPtr_SetWithConfigBinding_Public_Static_IList_1_T_IList_1_T_0;
 
+    static SubstringOrRegexPatternExtensions()
+    {
+        // A static class can't key the class pointer store, so its class is held locally; the
+        // handles have no tokens here and are found by name.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SubstringOrRegexPatternExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_ContainsMatch_Public_Static_Boolean_IEnumerable_1_SubstringOrRegexPattern_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ContainsMatch", "System.Boolean", "System.Collections.Generic.IEnumerable<Sentry.SubstringOrRegexPattern>", "System.String");
+        NativeMethodInfoPtr_SetWithConfigBinding_Public_Static_IList_1_T_IList_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "SetWithConfigBinding", "System.Collections.Generic.IList<T>", "System.Collections.Generic.IList<T>");
+    }
+
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 752346, RefRangeEnd = 752348, XrefRangeStart = 752331, XrefRangeEnd = 752346)]
     public static unsafe bool ContainsMatch(this Il2CppSystem.Collections.Generic.IEnumerable<SubstringOrRegexPattern> targets, string str)
@@ -75,6 +85,16 @@ public static class SubstringOrRegexPatternExtensions
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__SetWithConfigBinding_b__1_0_Internal_Boolean_T_0;
+
+		static StaticLambdas()
+		{
+			// The native nested class is generic: it is closed over T's class.
+			Il2CppClassPointerStore<StaticLambdas<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SubstringOrRegexPatternExtensions"), "<>c__1`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StaticLambdas<T>>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaticLambdas<T>>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaticLambdas<T>>.NativeClassPtr, "<>9__1_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StaticLambdas<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 
 		/// <summary>
 		/// Shared singleton in a native static field; getter and setter read and write that field
@@ -143,6 +163,15 @@ public static class SubstringOrRegexPatternExtensions
 
 		private static readonly IntPtr NativeMethodInfoPtr__ContainsMatch_b__0_Internal_Boolean_SubstringOrRegexPattern_0;
 
+		static ContainsMatchClosure()
+		{
+			Il2CppClassPointerStore<ContainsMatchClosure>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SubstringOrRegexPatternExtensions"), "<>c__DisplayClass0_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ContainsMatchClosure>.NativeClassPtr);
+			NativeFieldInfoPtr_str = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ContainsMatchClosure>.NativeClassPtr, "str");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContainsMatchClosure>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__ContainsMatch_b__0_Internal_Boolean_SubstringOrRegexPattern_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContainsMatchClosure>.NativeClassPtr, false, "<ContainsMatch>b__0", "System.Boolean", "Sentry.SubstringOrRegexPattern");
+		}
+
 		/// <summary>
 		/// Reads the native field at its runtime offset. The value is converted to a managed string
 		/// on every read, so two reads give two separate strings.
@@ -196,10 +225,10 @@ public static class SubstringOrRegexPatternExtensions
 	}
 
 	/// <summary>
-	/// Per-T slot for the generic method handle. It stays zero until something fills it for that T.
+	/// Per-T slot for the generic method handle, closed over T on first use.
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_SetWithConfigBinding_Public_Static_IList_1_T_IList_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SetWithConfigBinding_Public_Static_IList_1_T_IList_1_T_0, IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SubstringOrRegexPatternExtensions"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

@@ -38,6 +38,7 @@ namespace Sentry
         private static readonly nint NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_Utf8JsonWriter_IDiagnosticLogger_0;
         private static readonly nint NativeMethodInfoPtr_FromJson_Public_Static_User_JsonElement_0;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_DisableDefaultPersonalIdentifiableInformation_Internal_Void_0;
 
         static User()
         {
@@ -76,6 +77,8 @@ namespace Sentry
             NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_Utf8JsonWriter_IDiagnosticLogger_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664940);
             NativeMethodInfoPtr_FromJson_Public_Static_User_JsonElement_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664941);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664942);
+            // No token is given for this one, so it is found by name.
+            NativeMethodInfoPtr_DisableDefaultPersonalIdentifiableInformation_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DisableDefaultPersonalIdentifiableInformation", "System.Void");
         }
 
         public Il2CppSystem.Action<Sentry.User> PropertyChanged
@@ -208,6 +211,11 @@ namespace Sentry
             // The native call returns the bool boxed as an object, so the value is read through an
             // unbox of that pointer rather than from the pointer itself.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public void DisableDefaultPersonalIdentifiableInformation()
+        {
+            InvokeInstance(NativeMethodInfoPtr_DisableDefaultPersonalIdentifiableInformation_Internal_Void_0, null);
         }
 
         [CallerCount(0)]

@@ -19,6 +19,14 @@ namespace Il2CppSystem.Diagnostics {
         private static readonly IntPtr NativeMethodInfoPtr_ProcessArrayType_Private_Static_Void_StringBuilder_Type_DisplayNameOptions_0;
         private static readonly IntPtr NativeMethodInfoPtr_ProcessGenericType_Private_Static_Void_StringBuilder_Type_Il2CppReferenceArray_1_Type_Int32_DisplayNameOptions_0;
 
+        static TypeNameHelper() {
+            IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "System.Diagnostics", "TypeNameHelper");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr_BuiltInTypeNames = IL2CPP.GetIl2CppField(klass, "BuiltInTypeNames");
+            NativeFieldInfoPtr_FSharpTypeNames = IL2CPP.GetIl2CppField(klass, "FSharpTypeNames");
+            NativeMethodInfoPtr_GetTypeNameForGenericType_Public_Static_String_Type_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTypeNameForGenericType", "System.String", "System.Type");
+        }
+
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 771025, XrefRangeEnd = 771035, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
         public static unsafe string GetTypeNameForGenericType(Type type) {
@@ -74,6 +82,10 @@ namespace Il2CppSystem.Diagnostics {
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_Boolean_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_FullName_Public_get_Boolean_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_IncludeGenericParameterNames_Public_get_Boolean_0;
+
+            static DisplayNameOptions() {
+                Il2CppClassPointerStore<DisplayNameOptions>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sentry.dll", "System.Diagnostics", "TypeNameHelper"), "DisplayNameOptions");
+            }
 
             [FieldOffset(0)] public readonly bool _FullName_k__BackingField;
 

@@ -107,6 +107,23 @@ public unsafe static partial class DiagnosticLoggerExtensions
 
 	private static readonly IntPtr NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4_0;
 
+	static DiagnosticLoggerExtensions()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "DiagnosticLoggerExtensions");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_LogDebug_Public_Static_Void_IDiagnosticLogger_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogDebug", "System.Void", "Sentry.Extensibility.IDiagnosticLogger", "System.String");
+		NativeMethodInfoPtr_LogDebug_Internal_Static_Void_SentryOptions_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogDebug", "System.Void", "Sentry.SentryOptions", "System.String");
+		NativeMethodInfoPtr_LogInfo_Public_Static_Void_IDiagnosticLogger_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogInfo", "System.Void", "Sentry.Extensibility.IDiagnosticLogger", "System.String");
+		NativeMethodInfoPtr_LogInfo_Internal_Static_Void_SentryOptions_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogInfo", "System.Void", "Sentry.SentryOptions", "System.String");
+		NativeMethodInfoPtr_LogWarning_Public_Static_Void_IDiagnosticLogger_String_Exception_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogWarning", "System.Void", "Sentry.Extensibility.IDiagnosticLogger", "System.String", "System.Exception");
+		NativeMethodInfoPtr_LogWarning_Internal_Static_Void_SentryOptions_String_Exception_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogWarning", "System.Void", "Sentry.SentryOptions", "System.String", "System.Exception");
+		NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogError", "System.Void", "Sentry.Extensibility.IDiagnosticLogger", "System.String", "System.Exception");
+		NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_String_Exception_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogError", "System.Void", "Sentry.SentryOptions", "System.String", "System.Exception");
+		NativeMethodInfoPtr_LogFatal_Public_Static_Void_IDiagnosticLogger_String_Exception_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogFatal", "System.Void", "Sentry.Extensibility.IDiagnosticLogger", "System.String", "System.Exception");
+		NativeMethodInfoPtr_LogFatal_Internal_Static_Void_SentryOptions_String_Exception_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogFatal", "System.Void", "Sentry.SentryOptions", "System.String", "System.Exception");
+		NativeMethodInfoPtr_Log_Internal_Static_Void_SentryOptions_SentryLevel_String_Exception_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "Log", "System.Void", "Sentry.SentryOptions", "Sentry.SentryLevel", "System.String", "System.Exception", "System.Object[]");
+	}
+
 	/// <summary>
 	/// The wrappers below differ only in receiver type, slot count and method-info pointer. When
 	/// changing one, keep all three consistent with each other.
@@ -129,7 +146,7 @@ public unsafe static partial class DiagnosticLoggerExtensions
 		// The third argument is the method-info pointer, which selects the native overload.
 		// Passing another field, even one that looks similar, would invoke a method with a
 		// different parameter list against this two-slot block.
-		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogDebug_Public_Static_Void_IDiagnosticLogger_String_0, IntPtr.Zero, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogDebug_Public_Static_Void_IDiagnosticLogger_String_0, IntPtr.Zero, ptr, out exc);
 		// A native exception is reported through exc instead of unwinding, so this check must come
 		// right after the invoke. Without it, failures inside the native logger would be silently
 		// swallowed.
@@ -148,7 +165,7 @@ public unsafe static partial class DiagnosticLoggerExtensions
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
 		// Selects the internal SentryOptions overload. The public IDiagnosticLogger overload uses
 		// a different pointer even though the argument block has the same shape.
-		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogDebug_Internal_Static_Void_SentryOptions_String_0, IntPtr.Zero, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogDebug_Internal_Static_Void_SentryOptions_String_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -163,7 +180,7 @@ public unsafe static partial class DiagnosticLoggerExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
-		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogInfo_Public_Static_Void_IDiagnosticLogger_String_0, IntPtr.Zero, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogInfo_Public_Static_Void_IDiagnosticLogger_String_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -178,7 +195,7 @@ public unsafe static partial class DiagnosticLoggerExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
-		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogInfo_Internal_Static_Void_SentryOptions_String_0, IntPtr.Zero, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogInfo_Internal_Static_Void_SentryOptions_String_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -195,7 +212,7 @@ public unsafe static partial class DiagnosticLoggerExtensions
 		// The exception is optional. When it is null, Il2CppObjectBaseToPtr yields a null pointer
 		// and the native side gets no exception.
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogWarning_Public_Static_Void_IDiagnosticLogger_String_Exception_0, IntPtr.Zero, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogWarning_Public_Static_Void_IDiagnosticLogger_String_Exception_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -209,7 +226,7 @@ public unsafe static partial class DiagnosticLoggerExtensions
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogWarning_Internal_Static_Void_SentryOptions_String_Exception_0, IntPtr.Zero, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogWarning_Internal_Static_Void_SentryOptions_String_Exception_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -226,7 +243,7 @@ public unsafe static partial class DiagnosticLoggerExtensions
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_0, IntPtr.Zero, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -242,7 +259,7 @@ public unsafe static partial class DiagnosticLoggerExtensions
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_String_Exception_0, IntPtr.Zero, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_String_Exception_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -258,7 +275,7 @@ public unsafe static partial class DiagnosticLoggerExtensions
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogFatal_Public_Static_Void_IDiagnosticLogger_String_Exception_0, IntPtr.Zero, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogFatal_Public_Static_Void_IDiagnosticLogger_String_Exception_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -275,22 +292,35 @@ public unsafe static partial class DiagnosticLoggerExtensions
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogFatal_Internal_Static_Void_SentryOptions_String_Exception_0, IntPtr.Zero, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogFatal_Internal_Static_Void_SentryOptions_String_Exception_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
 	/// Convenience overload that takes a managed params array and forwards it. It wraps the items
 	/// in a new Il2CppReferenceArray so the native side receives an IL2CPP object array. An empty
-	/// args array still produces a zero-length wrapper, not null. The call resolves to another Log
-	/// overload whose last parameter is the reference array, so removing that overload would make
-	/// this method recurse on itself.
+	/// args array still produces a zero-length wrapper, not null. The call resolves to the Log
+	/// overload below, whose last parameter is the reference array.
 	/// </summary>
 	public static void Log(SentryOptions options, SentryLevel logLevel, string message, [Optional] Il2CppSystem.Exception exception, params Il2CppSystem.Object[] args)
 	{
 		// A new wrapper array is allocated on every call. Callers on hot paths pay that cost even
 		// when the native logger would drop the message.
 		Log(options, logLevel, message, exception, new Il2CppReferenceArray<Il2CppSystem.Object>(args));
+	}
+
+	public unsafe static void Log(SentryOptions options, SentryLevel logLevel, string message, Il2CppSystem.Exception exception, Il2CppReferenceArray<Il2CppSystem.Object> args)
+	{
+		IntPtr exc = default(IntPtr);
+		// The level is a value type, so its slot holds the address of the value.
+		void** ptr = stackalloc void*[5];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
+		ptr[1] = &logLevel;
+		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(message).ToPointer();
+		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
+		ptr[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
+		IL2CPP.il2cpp_runtime_invoke(DiagnosticLoggerExtensions.NativeMethodInfoPtr_Log_Internal_Static_Void_SentryOptions_SentryLevel_String_Exception_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -38,7 +38,7 @@ namespace Sentry.Internal
             // right after the invoke.
             IntPtr num = (IntPtr)0;
             void** intPtr = (void**)0;
-            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -60,7 +60,7 @@ namespace Sentry.Internal
                 void** intPtr = (void**)0;
                 // Static native getter, so no instance pointer is passed and IntPtr.Zero stands in
                 // for this.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_get_Instance_Public_Static_get_AppDomainAdapter_0, IntPtr.Zero, intPtr, ref num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_get_Instance_Public_Static_get_AppDomainAdapter_0, IntPtr.Zero, intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr3 = intPtr2;
                 AppDomainAdapter result;
@@ -89,7 +89,7 @@ namespace Sentry.Internal
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(e);
-            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_OnProcessExit_Private_Void_Object_EventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_OnProcessExit_Private_Void_Object_EventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -101,7 +101,7 @@ namespace Sentry.Internal
             IntPtr num = (IntPtr)0;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_add_UnhandledException_Public_Virtual_Final_New_add_Void_UnhandledExceptionEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_add_UnhandledException_Public_Virtual_Final_New_add_Void_UnhandledExceptionEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -113,7 +113,7 @@ namespace Sentry.Internal
             IntPtr num = (IntPtr)0;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_remove_UnhandledException_Public_Virtual_Final_New_rem_Void_UnhandledExceptionEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_remove_UnhandledException_Public_Virtual_Final_New_rem_Void_UnhandledExceptionEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -125,7 +125,7 @@ namespace Sentry.Internal
             IntPtr num = (IntPtr)0;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_add_ProcessExit_Public_Virtual_Final_New_add_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_add_ProcessExit_Public_Virtual_Final_New_add_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -137,7 +137,7 @@ namespace Sentry.Internal
             IntPtr num = (IntPtr)0;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_remove_ProcessExit_Public_Virtual_Final_New_rem_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_remove_ProcessExit_Public_Virtual_Final_New_rem_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -149,7 +149,7 @@ namespace Sentry.Internal
             IntPtr num = (IntPtr)0;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_add_UnobservedTaskException_Public_Virtual_Final_New_add_Void_EventHandler_1_UnobservedTaskExceptionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_add_UnobservedTaskException_Public_Virtual_Final_New_add_Void_EventHandler_1_UnobservedTaskExceptionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -161,7 +161,7 @@ namespace Sentry.Internal
             IntPtr num = (IntPtr)0;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_remove_UnobservedTaskException_Public_Virtual_Final_New_rem_Void_EventHandler_1_UnobservedTaskExceptionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_remove_UnobservedTaskException_Public_Virtual_Final_New_rem_Void_EventHandler_1_UnobservedTaskExceptionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -173,7 +173,7 @@ namespace Sentry.Internal
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(e);
-            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_OnUnhandledException_Private_Void_Object_UnhandledExceptionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_OnUnhandledException_Private_Void_Object_UnhandledExceptionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -185,7 +185,7 @@ namespace Sentry.Internal
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(e);
-            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_OnUnobservedTaskException_Private_Void_Object_UnobservedTaskExceptionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_OnUnobservedTaskException_Private_Void_Object_UnobservedTaskExceptionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

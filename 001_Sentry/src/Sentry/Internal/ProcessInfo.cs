@@ -1,4 +1,5 @@
 #pragma warning disable CS0626
+using System;
 
 namespace Sentry.Internal
 {

@@ -22,7 +22,7 @@ namespace Sentry.Internal
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(asm);
             // Static call, so the instance pointer is zero. The native string result becomes a
             // managed string. A null native string comes back as null.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ApplicationVersionLocator.NativeMethodInfoPtr_GetCurrent_Internal_Static_String_Assembly_0, IntPtr.Zero, (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ApplicationVersionLocator.NativeMethodInfoPtr_GetCurrent_Internal_Static_String_Assembly_0, IntPtr.Zero, (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }

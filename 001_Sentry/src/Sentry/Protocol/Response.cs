@@ -10,8 +10,16 @@ namespace Sentry.Protocol
     /// <summary>
     /// Response interface for Http Interfaces
     /// </summary>
-    public sealed class Response
+    public sealed class Response : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
+        /// <summary>
+        /// Lets a native response reach this type as a wrapper (Contexts.Response); the managed
+        /// values below start empty.
+        /// </summary>
+        public Response(IntPtr pointer = default) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Represents the interface type.
         /// </summary>

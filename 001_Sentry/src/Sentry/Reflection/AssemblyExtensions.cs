@@ -14,6 +14,14 @@ namespace Sentry.Reflection
 
         private static readonly IntPtr NativeMethodInfoPtr_GetVersion_Internal_Static_String_Assembly_0;
 
+        static AssemblyExtensions()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Reflection", "AssemblyExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_GetNameAndVersion_Public_Static_SdkVersion_Assembly_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNameAndVersion", "Sentry.SdkVersion", "System.Reflection.Assembly");
+            NativeMethodInfoPtr_GetVersion_Internal_Static_String_Assembly_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetVersion", "System.String", "System.Reflection.Assembly");
+        }
+
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754143, XrefRangeEnd = 754150, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe global::Sentry.SdkVersion GetNameAndVersion(

@@ -36,7 +36,7 @@ public sealed class CompilerFeatureRequiredAttribute : Il2CppSystem.Attribute
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(featureName);
         IntPtr num = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -58,7 +58,7 @@ public sealed class CompilerFeatureRequiredAttribute : Il2CppSystem.Attribute
             IntPtr num = default(IntPtr);
             // num holds any native exception and is checked before the returned string pointer is
             // converted.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeatureName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeatureName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -91,7 +91,7 @@ public sealed class CompilerFeatureRequiredAttribute : Il2CppSystem.Attribute
             IntPtr num = default(IntPtr);
             // The native call returns a boxed bool, so the result must be unboxed before it is
             // read.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOptional_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOptional_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

@@ -28,7 +28,7 @@ public sealed class UnsupportedOSPlatformAttribute : OSPlatformAttribute
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(platformName);
         IntPtr num = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -45,7 +45,7 @@ public sealed class UnsupportedOSPlatformAttribute : OSPlatformAttribute
         args[0] = IL2CPP.ManagedStringToIl2Cpp(platformName);
         args[1] = IL2CPP.ManagedStringToIl2Cpp(message);
         IntPtr num = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -68,7 +68,7 @@ public sealed class UnsupportedOSPlatformAttribute : OSPlatformAttribute
             IntPtr num = default(IntPtr);
             // Calls the instance getter with no arguments. num receives any native exception, and
             // it is checked before the result is converted.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }

@@ -13,6 +13,13 @@ public static class DisposableExtensions
 {
 	private static readonly IntPtr NativeMethodInfoPtr_DisposeAll_Public_Static_Void_IEnumerable_1_IDisposable_0;
 
+	static DisposableExtensions()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "DisposableExtensions");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_DisposeAll_Public_Static_Void_IEnumerable_1_IDisposable_0 = IL2CPP.GetIl2CppMethod(klass, false, "DisposeAll", "System.Void", "System.Collections.Generic.IEnumerable<System.IDisposable>");
+	}
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 765789, RefRangeEnd = 765790, XrefRangeStart = 765763, XrefRangeEnd = 765789, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void DisposeAll(this Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.IDisposable> disposables)

@@ -10,6 +10,13 @@ public static class EnumExtensions
 {
 	private static readonly IntPtr NativeMethodInfoPtr_ParseEnum_Public_Static_T_String_0;
 
+	static EnumExtensions()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "EnumExtensions");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_ParseEnum_Public_Static_T_String_0 = IL2CPP.GetIl2CppMethod(klass, true, "ParseEnum", "T", "System.String");
+	}
+
 	/// <summary>
 	/// The method info is looked up per T through the nested generic store, so each enum type uses
 	/// its own native instantiation.
@@ -31,6 +38,6 @@ public static class EnumExtensions
 
 	private sealed class MethodInfoStoreGeneric_ParseEnum_Public_Static_T_String_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static readonly IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ParseEnum_Public_Static_T_String_0, IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "EnumExtensions"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

@@ -39,6 +39,21 @@ public static class HttpClientExtensions
 
 		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+		static _ReadAsJsonAsync_d__0()
+		{
+			Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "HttpClientExtensions"), "<ReadAsJsonAsync>d__0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_content = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "content");
+			NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "cancellationToken");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "<>7__wrap1");
+			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "<>u__2");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+		}
+
 		public unsafe int __1__state
 		{
 			get
@@ -177,14 +192,22 @@ public static class HttpClientExtensions
 
 	private static readonly IntPtr NativeMethodInfoPtr_ReadAsString_Public_Static_String_HttpContent_0;
 
+	static HttpClientExtensions()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "HttpClientExtensions");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_ReadAsJsonAsync_Public_Static_Task_1_JsonElement_HttpContent_CancellationToken_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReadAsJsonAsync", "System.Threading.Tasks.Task<System.Text.Json.JsonElement>", "System.Net.Http.HttpContent", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_ReadAsJson_Public_Static_JsonElement_HttpContent_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReadAsJson", "System.Text.Json.JsonElement", "System.Net.Http.HttpContent");
+		NativeMethodInfoPtr_ReadAsString_Public_Static_String_HttpContent_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReadAsString", "System.String", "System.Net.Http.HttpContent");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 765888, XrefRangeEnd = 765903, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Task<JsonElement> ReadAsJsonAsync(this HttpContent content, CancellationToken cancellationToken = null)
 	{
 		var ptr = IL2CPP.Il2CppObjectBaseToPtr(content);
-		// The token must not be null: the NotNull conversion fails on the default argument, so
-		// callers have to pass a real token.
-		var ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken);
+		// A left-out token passes the native default token.
+		var ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken ?? new CancellationToken());
 		IntPtr* ptr3 = stackalloc IntPtr[2];
 		*ptr3 = ptr;
 		// Value-type arguments go by pointer to their unboxed data, while the reference argument

@@ -35,6 +35,18 @@ public static class MiscExtensions
     private static readonly nint NativeMethodInfoPtr_Add_Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue_0;
     private static readonly nint NativeMethodInfoPtr_GetRawMessage_Internal_Static_String_AggregateException_0;
 
+    static MiscExtensions()
+    {
+        nint klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "MiscExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr_MaxTimeout = IL2CPP.GetIl2CppField(klass, "MaxTimeout");
+        NativeMethodInfoPtr_IsNull_Public_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsNull", "System.Boolean", "System.Object");
+        NativeMethodInfoPtr_GetProperty_Public_Static_Object_Object_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetProperty", "System.Object", "System.Object", "System.String");
+        NativeMethodInfoPtr_GetGuidProperty_Public_Static_Nullable_1_Guid_Object_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetGuidProperty", "System.Nullable<System.Guid>", "System.Object", "System.String");
+        NativeMethodInfoPtr_GetStringProperty_Public_Static_String_Object_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetStringProperty", "System.String", "System.Object", "System.String");
+        NativeMethodInfoPtr_GetRawMessage_Internal_Static_String_AggregateException_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetRawMessage", "System.String", "System.AggregateException");
+    }
+
     public static unsafe Il2CppSystem.TimeSpan MaxTimeout
     {
         get

@@ -10,6 +10,14 @@ public static class PEReaderExtensions
     private static readonly nint NativeMethodInfoPtr_TryGetPEDebugImageData_Public_Static_PEDebugImageData_PEReader_0;
     private static readonly nint NativeMethodInfoPtr_GetPEDebugImageData_Private_Static_PEDebugImageData_PEReader_0;
 
+    static PEReaderExtensions()
+    {
+        nint klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "PEReaderExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_TryGetPEDebugImageData_Public_Static_PEDebugImageData_PEReader_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryGetPEDebugImageData", "Sentry.Internal.PEDebugImageData", "System.Reflection.PortableExecutable.PEReader");
+        NativeMethodInfoPtr_GetPEDebugImageData_Private_Static_PEDebugImageData_PEReader_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetPEDebugImageData", "Sentry.Internal.PEDebugImageData", "System.Reflection.PortableExecutable.PEReader");
+    }
+
     /// <summary>
     /// This returns null when the native call returns a zero pointer, so callers must handle a
     /// missing result.

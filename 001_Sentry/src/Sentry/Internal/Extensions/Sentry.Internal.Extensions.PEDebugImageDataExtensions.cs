@@ -10,6 +10,13 @@ public static class PEDebugImageDataExtensions
 {
   private static readonly IntPtr NativeMethodInfoPtr_ToDebugImage_Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid_0;
 
+  static PEDebugImageDataExtensions()
+  {
+    IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "PEDebugImageDataExtensions");
+    IL2CPP.il2cpp_runtime_class_init(klass);
+    PEDebugImageDataExtensions.NativeMethodInfoPtr_ToDebugImage_Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToDebugImage", "Sentry.DebugImage", "Sentry.Internal.PEDebugImageData", "System.String", "System.Nullable<System.Guid>");
+  }
+
   [CallerCount(1)]
   [CachedScanResults(RefRangeStart = 767346, RefRangeEnd = 767347, XrefRangeStart = 767334, XrefRangeEnd = 767346, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public static unsafe DebugImage ToDebugImage(this PEDebugImageData imageData, string codeFile, Il2CppSystem.Nullable<Il2CppSystem.Guid> moduleVersionId)

@@ -13,6 +13,14 @@ namespace Sentry.Internal.Extensions
 
 		private static readonly nint NativeMethodInfoPtr_NullIfWhitespace_Public_Static_String_String_0;
 
+		static StringExtensions()
+		{
+			IntPtr klass = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "StringExtensions");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_ToSnakeCase_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToSnakeCase", "System.String", "System.String");
+			NativeMethodInfoPtr_NullIfWhitespace_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "NullIfWhitespace", "System.String", "System.String");
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCount(3)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 767559, RefRangeEnd = 767562, XrefRangeStart = 767549, XrefRangeEnd = 767559, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static unsafe string ToSnakeCase(this string str)

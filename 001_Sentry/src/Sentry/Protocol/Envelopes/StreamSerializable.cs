@@ -63,9 +63,8 @@ namespace Sentry.Protocol.Envelopes
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(logger);
             // The token is unboxed to a pointer to its value because the native method takes the
-            // struct by value; a null wrapper throws here, so the default argument of null is not
-            // usable as-is.
-            intPtr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+            // struct by value; a left-out token passes the default (zeroed) token.
+            intPtr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken ?? new CancellationToken()));
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeAsync_Public_Virtual_Final_New_Task_Stream_IDiagnosticLogger_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out var exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned task is a native task, so it is awaited through the native runtime
             // types, not as a System task.

@@ -29,7 +29,7 @@ public abstract class EnumerableIList : Object
 		void** param = stackalloc void*[1];
 		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)list);
 		// Static method, so the instance argument is zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_EnumerableIList_1_T_IList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_EnumerableIList_1_T_IList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)param, out exc);
 		// Rethrows a native exception as a managed one before the result pointer is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new EnumerableIList<T>(intPtr);

@@ -1,0 +1,5 @@
+namespace Sentry;
+
+public enum Instrumenter
+{
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Text.Json;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Sentry.Extensibility;
+
+namespace Sentry;
+
+/// <summary>
+/// A module image used to symbolicate an event: a wrapper where native code hands one over
+/// (PEDebugImageDataExtensions), a managed record in an event's debug meta. No member of it is
+/// read here, so it carries none.
+/// </summary>
+public sealed class DebugImage : Il2CppObjectBase, ISentryJsonSerializable
+{
+	static DebugImage()
+	{
+		Il2CppClassPointerStore<DebugImage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "DebugImage");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugImage>.NativeClassPtr);
+	}
+
+	public DebugImage(IntPtr pointer = default)
+		: base(pointer)
+	{
+	}
+
+	public void WriteTo(Utf8JsonWriter writer, IDiagnosticLogger? logger)
+	{
+		writer.WriteStartObject();
+		writer.WriteEndObject();
+	}
+
+	public static DebugImage FromJson(JsonElement json) => new();
+}

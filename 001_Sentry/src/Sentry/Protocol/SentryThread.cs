@@ -1,0 +1,33 @@
+using System;
+using System.Text.Json;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Sentry.Extensibility;
+
+namespace Sentry.Protocol;
+
+/// <summary>
+/// A thread of an event or a profile: a wrapper where native code hands one over, a managed record
+/// where an event is read from JSON. No member of it is read here, so it carries none.
+/// </summary>
+public sealed class SentryThread : Il2CppObjectBase, ISentryJsonSerializable
+{
+	static SentryThread()
+	{
+		Il2CppClassPointerStore<SentryThread>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Protocol", "SentryThread");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SentryThread>.NativeClassPtr);
+	}
+
+	public SentryThread(IntPtr pointer = default)
+		: base(pointer)
+	{
+	}
+
+	public void WriteTo(Utf8JsonWriter writer, IDiagnosticLogger? logger)
+	{
+		writer.WriteStartObject();
+		writer.WriteEndObject();
+	}
+
+	public static SentryThread FromJson(JsonElement json) => new();
+}

@@ -1,0 +1,10 @@
+namespace Sentry;
+
+public enum SentryLevel
+{
+	Debug,
+	Info,
+	Warning,
+	Error,
+	Fatal,
+}
