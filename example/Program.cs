@@ -14,6 +14,10 @@ namespace Example
 			Console.WriteLine("006 play asset delivery: " + Parts.AssetPackDelivery());
 			Console.WriteLine("002 CSV conversion: " + Parts.CsvHelper());
 			Console.WriteLine("004 input library: " + Parts.Rewired());
+			Console.WriteLine("001 Sentry polyfills: " + Parts.SentryPolyfills());
+			Console.WriteLine("001 Sentry internals: " + Parts.SentryInternals());
+			Console.WriteLine("001 Sentry options: " + Parts.SentryOptions());
+			Console.WriteLine("001 Sentry event: " + Parts.SentryModel());
 		}
 	}
 }
