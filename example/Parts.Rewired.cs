@@ -15,5 +15,22 @@ namespace Example
 			var manager = new PlayerManager((global::Rewired.Data.ConfigVars)null);
 			return manager.PlayerCount + " players, Player2 has id " + manager.GetPlayerIdByName("Player2");
 		}
+
+		/// <summary>Tells the raw-input platform manager of two connected devices and asks for its count.</summary>
+		public static string RawInput()
+		{
+			IntPtr klass = Il2CppClassPointerStore<uLLiqTFrtaGNXKwJrafiOKIcEGkgA>.NativeClassPtr;
+			int devices = 0;
+			Host.On(IL2CPP.GetIl2CppMethod(klass, false, "SystemDeviceConnected", "System.Void"), 0, (_, _) =>
+			{
+				devices++;
+				return default;
+			});
+			Host.On(IL2CPP.GetIl2CppMethod(klass, false, "get_deviceCount", "System.Int32"), 0, (_, _) => Host.Box(devices));
+			global::Rewired.PlatformInputManager manager = new uLLiqTFrtaGNXKwJrafiOKIcEGkgA(IL2CPP.il2cpp_object_new(klass));
+			manager.SystemDeviceConnected();
+			manager.SystemDeviceConnected();
+			return manager.deviceCount + " devices connected";
+		}
 	}
 }

@@ -27,7 +27,7 @@ public sealed class ActionDelegate : Il2CppSystem.MulticastDelegate
 		IntPtr exception = default;
 		// No arguments are passed, so the argument array is null; a native exception comes back
 		// through the out pointer, not as a managed throw.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActionDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActionDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	public ActionDelegate(IntPtr pointer) : base(pointer)

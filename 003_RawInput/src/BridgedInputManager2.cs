@@ -25,7 +25,7 @@ public partial class BridgedInputManager2 : global::Rewired.PlatformInputManager
             *args = IL2CPP.Il2CppObjectBaseToPtr(button);
             // This throws when this wrapper holds no native object, before any native call is
             // made.
-            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_JGDQHEtIojOrseFMsraOcCyeFxrcA_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_JGDQHEtIojOrseFMsraOcCyeFxrcA_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // This check must come before the unbox. When the native call throws, the result
             // pointer is not a valid boxed bool, and unboxing it would read invalid memory.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -39,7 +39,7 @@ public partial class BridgedInputManager2 : global::Rewired.PlatformInputManager
         {
             global::System.IntPtr exception = default;
             // No arguments are passed, so the argument pointer is null.
-            IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_kEIKNRuflotJMGPZCZrjbNEpOWZA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -48,7 +48,7 @@ public partial class BridgedInputManager2 : global::Rewired.PlatformInputManager
         public unsafe string GetDisplayName()
         {
             global::System.IntPtr exception = default;
-            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_ivJwMqcgQnAEQDgLumDHXCkgoImoA_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_ivJwMqcgQnAEQDgLumDHXCkgoImoA_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string is converted into a new managed string.
             return IL2CPP.Il2CppStringToManaged(result);
@@ -64,7 +64,7 @@ public partial class BridgedInputManager2 : global::Rewired.PlatformInputManager
             // This overload and RegisterController share a native method name but take different
             // parameter types. Each must use its own method handle, or the native side would
             // receive an argument of the wrong type.
-            IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -76,7 +76,7 @@ public partial class BridgedInputManager2 : global::Rewired.PlatformInputManager
             global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(controller);
             // This uses the BridgedController overload handle, not the hardware-info one.
-            IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_FUpEnRfZKusAxqfkFZYzdRVRUyzkA_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -287,7 +287,7 @@ public partial class BridgedInputManager2 : global::Rewired.PlatformInputManager
             global::System.IntPtr exception = default;
             // The native method may return no array. That case is handled below instead of being
             // wrapped.
-            global::System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_kODywkpNeirqKIWAOhDSThtXSQZd_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            global::System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_kODywkpNeirqKIWAOhDSThtXSQZd_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Rewired.UnknownControllerHat> result;
             // A zero pointer yields null, so callers must check before indexing.
@@ -313,7 +313,7 @@ public partial class BridgedInputManager2 : global::Rewired.PlatformInputManager
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(first);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
             // The method is static, so a zero instance pointer is passed in place of an object.
-            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_rfLHjamfrvjAnxvnjhnGjJsToSdk_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0, IntPtr.Zero, (void**)args, ref exception);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_rfLHjamfrvjAnxvnjhnGjJsToSdk_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0, IntPtr.Zero, (void**)args, out exception);
             // Any native exception is raised here before the boxed int result is touched.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -328,7 +328,7 @@ public partial class BridgedInputManager2 : global::Rewired.PlatformInputManager
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
             // This uses the same calling pattern as CompareControllers but a different native
             // method handle. Keep the two handles distinct.
-            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_vHbfdITdtZyWDoGZidCsFpxOBeOiA_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0, IntPtr.Zero, (void**)args, ref exception);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(BridgedController.NativeMethodInfoPtr_vHbfdITdtZyWDoGZidCsFpxOBeOiA_Public_Static_Int32_tzJZLuuNVORYwzSayoaouKFceGbg_tzJZLuuNVORYwzSayoaouKFceGbg_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comparison result is read from the boxed native return value.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);

@@ -86,7 +86,7 @@ public class GamepadDevice : Il2CppObjectBase
         nint exception = default;
         // The virtual slot is resolved against the native object's runtime class, so a native
         // subclass's override runs, not this class's base method.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPointer, methodInfo), thisPointer, arguments, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPointer, methodInfo), thisPointer, arguments, out exception);
         // A native exception comes back through the out pointer instead of unwinding, and it must
         // be rethrown here before the result pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -21,7 +21,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			// Each wrapper resolves the virtual slot on the live native object, then invokes it
 			// with no argument array; a null parms pointer is valid because the getter takes no
 			// parameters.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			// Any exception thrown on the native side is stored in exc rather than unwinding, and
 			// is rethrown here as a managed exception before the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -44,7 +44,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* parms = (IntPtr*)(void*)null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr ptr = intPtr;
 			// Null native results become null here; any other pointer is wrapped through the
@@ -62,7 +62,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* parms = (IntPtr*)(void*)null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr ptr = intPtr;
 			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<IInputSource>(ptr) : null;
@@ -77,7 +77,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* parms = (IntPtr*)(void*)null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum is returned boxed and read through a pointer of the enum type, so the
 			// managed enum must keep the same underlying size as the native one.
@@ -94,7 +94,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IntPtr* parms = (IntPtr*)(void*)null;
 		// Initialize returns void, so the returned pointer is discarded and only the exception
 		// check matters.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -107,7 +107,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IntPtr* parms = (IntPtr*)(void*)null;
 		// Shutdown is forwarded the same way; an exception raised during native teardown is still
 		// rethrown to the caller.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -117,7 +117,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = (IntPtr*)(void*)null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr ptr = intPtr;
 		// The update callback is a native delegate wrapper; null means the native manager supplied
@@ -133,7 +133,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IntPtr* parms = (IntPtr*)(void*)null;
 		// Connect and disconnect notifications carry no arguments; the native manager rescans on
 		// its own.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -143,7 +143,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = (IntPtr*)(void*)null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -153,7 +153,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = (IntPtr*)(void*)null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr ptr = intPtr;
 		// Null when the native manager has no unified mouse source.
@@ -166,7 +166,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = (IntPtr*)(void*)null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr ptr = intPtr;
 		// Null when the native manager has no unified keyboard source.
@@ -185,11 +185,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			// This call uses the method pointer directly instead of a virtual lookup, so an
 			// override in a derived native class is bypassed and the base implementation always
 			// runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TYdipyekyFqTFuESFVXvBDFuJSdD_Protected_get_encotVnpPeJXsxfLeEaGCyOYdiHy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TYdipyekyFqTFuESFVXvBDFuJSdD_Protected_get_encotVnpPeJXsxfLeEaGCyOYdiHy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr ptr = intPtr;
-			// InputSourceKind is fetched as a pooled object wrapper, so a zero return maps to null
-			// rather than to a default enum value.
+			// InputSourceKind is a native class, fetched as a pooled object wrapper, so a zero return
+			// maps to null.
 			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<InputSourceKind>(ptr) : null;
 		}
 	}
@@ -201,7 +201,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = (IntPtr*)(void*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vrXcjsobGRPOQkcqoJyxghnKxiDc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vrXcjsobGRPOQkcqoJyxghnKxiDc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -215,7 +215,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		*parms = IL2CPP.Il2CppObjectBaseToPtr(devices);
 		// The returned pointer is never read; the call is made only for its effect on the native
 		// device list.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vrXcjsobGRPOQkcqoJyxghnKxiDc_Private_Void_IList_1_MIOJgYPafWOQIwfaIjCaCewaCqYab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vrXcjsobGRPOQkcqoJyxghnKxiDc_Private_Void_IList_1_MIOJgYPafWOQIwfaIjCaCewaCqYab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -226,7 +226,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = (IntPtr*)(void*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EDqiRihAgeikiyyizEaieoPwMpfN_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EDqiRihAgeikiyyizEaieoPwMpfN_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -237,7 +237,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = (IntPtr*)(void*)null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gYTtiwdIOcerTYXymZgtbTcRnEGG_Private_IList_1_MIOJgYPafWOQIwfaIjCaCewaCqYab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gYTtiwdIOcerTYXymZgtbTcRnEGG_Private_IList_1_MIOJgYPafWOQIwfaIjCaCewaCqYab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr ptr = intPtr;
 		// The returned list wraps the native list; changes through it act on native memory.
@@ -252,7 +252,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = stackalloc IntPtr[1];
 		*parms = IL2CPP.Il2CppObjectBaseToPtr(entries);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GXswpAmwYGnaOEscIWbCFcwtPYlc_Private_Int32_List_1_ZnHtxKtexzEVJSPRpwiTIAytfnZL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GXswpAmwYGnaOEscIWbCFcwtPYlc_Private_Int32_List_1_ZnHtxKtexzEVJSPRpwiTIAytfnZL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result comes back boxed; unboxing reads the int in place. If the native call
 		// returned null instead of throwing, this dereference would fault, so the call must always
@@ -267,7 +267,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = (IntPtr*)(void*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LSKfZQhPjWUsfsDkadTZxwURBiQR_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LSKfZQhPjWUsfsDkadTZxwURBiQR_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -279,7 +279,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = stackalloc IntPtr[1];
 		*parms = IL2CPP.Il2CppObjectBaseToPtr(devices);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OiQuLVMfoMdtRTKzFCATkEziYcxjA_Private_Boolean_IList_1_MIOJgYPafWOQIwfaIjCaCewaCqYab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OiQuLVMfoMdtRTKzFCATkEziYcxjA_Private_Boolean_IList_1_MIOJgYPafWOQIwfaIjCaCewaCqYab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unboxing pattern as the int results: the boolean is read from the boxed object's
 		// payload.

@@ -19,7 +19,7 @@ public class NativeValueReader : Il2CppObjectBase
 		nint exception = default(nint);
 		// Resolving through the object's vtable runs the override of this abstract method, not the
 		// base slot.
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadValue_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadValue_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Native exceptions surface here as managed exceptions before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed int, so the value is unboxed and read as a 32-bit int;

@@ -25,7 +25,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         IntPtr __exception = default;
         // Resolves the override on the actual native instance before invoking, so subclasses on
         // the native side get their own Initialize.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         // Native exceptions are captured in __exception and rethrown here as managed exceptions;
         // without this check a native failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -40,7 +40,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -55,7 +55,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // A zero pointer is mapped to null; any other pointer is wrapped through the object pool,
         // so repeated calls may hand back the same managed wrapper for the same native delegate.
@@ -72,7 +72,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -85,7 +85,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -99,7 +99,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QyhMxlbIVcsrSAjHkblUJTGaAfdlA_Public_Virtual_Final_New_get_XzAaAaHmPXADIEZpgeCGKAYakrcec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QyhMxlbIVcsrSAjHkblUJTGaAfdlA_Public_Virtual_Final_New_get_XzAaAaHmPXADIEZpgeCGKAYakrcec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlatformInputContext>(__result);
         }
@@ -115,7 +115,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
             // Il2CppObjectBaseToPtr (without NotNull) is used so that a null context becomes
             // IntPtr.Zero instead of throwing on the managed side.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TUMalqQWdtvRzCXIsGLqoTlfvymU_Public_Virtual_Final_New_set_Void_XzAaAaHmPXADIEZpgeCGKAYakrcec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TUMalqQWdtvRzCXIsGLqoTlfvymU_Public_Virtual_Final_New_set_Void_XzAaAaHmPXADIEZpgeCGKAYakrcec_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }
@@ -132,7 +132,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(System.Int32*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -148,7 +148,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.PlatformInputManager>(__result);
         }
@@ -164,7 +164,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interfaces.IInputSource>(__result);
         }
@@ -180,7 +180,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(Rewired.InputSource*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -195,7 +195,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interfaces.IUnifiedMouseSource>(__result);
     }
@@ -208,7 +208,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interfaces.IUnifiedKeyboardSource>(__result);
     }
@@ -222,7 +222,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vyQzVrabgsgAPAiBqfVWdFxnkMHA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vyQzVrabgsgAPAiBqfVWdFxnkMHA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -236,7 +236,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vrXcjsobGRPOQkcqoJyxghnKxiDc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vrXcjsobGRPOQkcqoJyxghnKxiDc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -252,7 +252,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         IntPtr __exception = default;
         void** __args = stackalloc void*[1];
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(entries);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vrXcjsobGRPOQkcqoJyxghnKxiDc_Private_Void_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vrXcjsobGRPOQkcqoJyxghnKxiDc_Private_Void_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -265,7 +265,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EDqiRihAgeikiyyizEaieoPwMpfN_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EDqiRihAgeikiyyizEaieoPwMpfN_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -279,7 +279,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gYTtiwdIOcerTYXymZgtbTcRnEGG_Private_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gYTtiwdIOcerTYXymZgtbTcRnEGG_Private_IList_1_HQXUOjGBtcCBEbCXgDocfmauonxdA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputDeviceEntry>>(__result);
     }
@@ -297,7 +297,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
         void** __args = stackalloc void*[1];
         // A null records list is forwarded as a zero pointer rather than rejected here.
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(records);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GXswpAmwYGnaOEscIWbCFcwtPYlc_Private_Int32_List_1_szkyollSPEkdFqXuVKiOZunVJHqx_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GXswpAmwYGnaOEscIWbCFcwtPYlc_Private_Int32_List_1_szkyollSPEkdFqXuVKiOZunVJHqx_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(System.Int32*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -311,7 +311,7 @@ public partial class uLLiqTFrtaGNXKwJrafiOKIcEGkgA : Rewired.PlatformInputManage
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WdDWMCEaqBXPUxCosbPcxeMbiTEm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WdDWMCEaqBXPUxCosbPcxeMbiTEm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 }

@@ -20,6 +20,12 @@ namespace Rewired
     public enum InputSource
     {
     }
+
+    public struct PidVid
+    {
+        public ushort pid;
+        public ushort vid;
+    }
 }
 
 namespace Rewired.Config
@@ -72,6 +78,13 @@ namespace Rewired.Platforms
     }
 
     public enum WebGLPrimaryInputSource
+    {
+    }
+}
+
+namespace Rewired.Platforms.Microsoft.WindowsGamingInput
+{
+    public enum WGIDeviceType
     {
     }
 }
