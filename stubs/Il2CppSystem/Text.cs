@@ -25,15 +25,28 @@ namespace Il2CppSystem.Text.RegularExpressions
 {
 	public class Regex : Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor;
+
 		static Regex()
 		{
 			Il2CppClassPointerStore<Regex>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Text.RegularExpressions", "Regex");
+			NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Regex>.NativeClassPtr, false, ".ctor", "System.Void", "System.String", "System.Text.RegularExpressions.RegexOptions");
 		}
 
 		public Regex(IntPtr pointer)
 			: base(pointer)
 		{
 		}
+
+		public unsafe Regex(string pattern, RegexOptions options)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Regex>.NativeClassPtr))
+		{
+			NativeCall(NativeMethodInfoPtr__ctor, Pointer, IL2CPP.ManagedStringToIl2Cpp(pattern), (IntPtr)(&options));
+		}
+	}
+
+	public enum RegexOptions
+	{
 	}
 }
 
