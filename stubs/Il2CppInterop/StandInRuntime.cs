@@ -570,7 +570,7 @@ namespace Il2CppInterop.Runtime.Runtime
 				{
 					if (info.Definition != null)
 						Bodies.TryGetValue(info.Definition.Handle, out body);
-					if (body == null && info.Name == "Invoke" && obj != IntPtr.Zero)
+					if (body == null && obj != IntPtr.Zero)
 						DelegateTargets.TryGetValue(obj, out targets);
 				}
 			}
