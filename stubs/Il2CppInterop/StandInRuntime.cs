@@ -173,6 +173,10 @@ namespace Il2CppInterop.Runtime.Runtime
 			return false;
 		}
 
+		/// <summary>The class of a wrapper type (running its static constructor on first use).</summary>
+		private static IntPtr ClassPointer(Type type) =>
+			(IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
+
 		internal static int SizeOfValue(Type type) =>
 			(int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(type).Invoke(null, null);
 
@@ -188,7 +192,12 @@ namespace Il2CppInterop.Runtime.Runtime
 			Monitor.Exit(Gate);
 			try
 			{
-				IntPtr klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
+				// A generic wrapper over a class whose initialisation is still running (a nested type's
+				// declaring class laying out a field of it) can't be made yet: its size stays unknown.
+				foreach (Type argument in type.GetGenericArguments())
+					if (ClassPointer(argument) == IntPtr.Zero)
+						return -1;
+				IntPtr klass = ClassPointer(type);
 				return klass == IntPtr.Zero ? -1 : ValueSizeOf(GetClass(klass));
 			}
 			finally
@@ -230,7 +239,7 @@ namespace Il2CppInterop.Runtime.Runtime
 			IntPtr parent;
 			try
 			{
-				parent = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(baseType).GetProperty("NativeClassPtr").GetValue(null);
+				parent = ClassPointer(baseType);
 			}
 			finally
 			{
@@ -551,8 +560,7 @@ namespace Il2CppInterop.Runtime.Runtime
 				return wrapper.Pointer;
 			if (type.IsValueType)
 			{
-				IntPtr klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
-				IntPtr obj = NewObject(klass);
+				IntPtr obj = NewObject(ClassPointer(type));
 				WriteValue(type, obj + HeaderSize, value);
 				return obj;
 			}
