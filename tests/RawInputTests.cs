@@ -169,14 +169,11 @@ namespace Tests
 		}
 
 		[Fact]
-		public unsafe void ReaderAndActionDelegateRunTheirNativeCode()
+		public void ReaderAndActionDelegateRunTheirNativeCode()
 		{
 			IntPtr readerClass = Il2CppClassPointerStore<NativeValueReader>.NativeClassPtr;
 			IntPtr axisReader = Host.Class("Rewired_Windows.dll", "", "AxisReader");
 			Host.On(Host.Token(readerClass, 100664721), 0, (_, _) => Host.Box(1023), axisReader);
-			IntPtr actionClass = Il2CppClassPointerStore<ActionDelegate>.NativeClassPtr;
-			// The native delegate's Invoke runs the delegates it holds.
-			Host.On(Host.Token(actionClass, 100665422), 0, (self, _) => IL2CPP.il2cpp_runtime_invoke(M(actionClass, "Invoke", ""), self, null, out IntPtr exception));
 			List<string> calls = new();
 			ActionDelegate first = (Action)(() => calls.Add("first"));
 			ActionDelegate second = (Action)(() => calls.Add("second"));
