@@ -23,10 +23,9 @@ namespace Il2CppInterop.Runtime.Runtime
 		{
 			public IntPtr Handle, TypeHandle, TypeObject;
 			public string Assembly, Namespace, Name;
-			public NativeClass DeclaringClass, GenericDefinition, Parent, ElementClass;
-			public NativeClass[] GenericArguments;
+			public NativeClass DeclaringClass, GenericDefinition, Parent;
 			public Type ManagedType;
-			public bool IsValueType, LayoutStarted;
+			public bool LayoutStarted;
 			public int InstanceSize = HeaderSize, ValueSize = -1;
 			public readonly Dictionary<string, IntPtr> Fields = new();
 			public readonly Dictionary<string, NativeClass> Nested = new();
@@ -48,7 +47,6 @@ namespace Il2CppInterop.Runtime.Runtime
 			public NativeClass Class;
 			public string Name;
 			public NativeMethod Definition;
-			public NativeClass[] GenericArguments;
 			public IntPtr ReflectionObject;
 		}
 
@@ -77,7 +75,7 @@ namespace Il2CppInterop.Runtime.Runtime
 					NativeMethod baseMethod = Methods[method];
 					if (!Overrides.TryGetValue((forClass, method), out target))
 					{
-						target = NewMethod(Classes[forClass], baseMethod.Name, null, null);
+						target = NewMethod(Classes[forClass], baseMethod.Name, null);
 						Overrides[(forClass, method)] = target;
 					}
 				}
@@ -156,12 +154,7 @@ namespace Il2CppInterop.Runtime.Runtime
 					return;
 				klass.ManagedType = type;
 				if (type.IsValueType)
-				{
-					klass.IsValueType = true;
 					klass.ValueSize = SizeOfValue(type);
-				}
-				else if (IsWrapperValueType(type))
-					klass.IsValueType = true;
 			}
 		}
 
@@ -281,10 +274,10 @@ namespace Il2CppInterop.Runtime.Runtime
 				return FieldsByHandle.TryGetValue(handle, out NativeField field) ? field : throw new ArgumentException("not a field handle: " + handle);
 		}
 
-		private static IntPtr NewMethod(NativeClass klass, string name, NativeMethod definition, NativeClass[] arguments)
+		private static IntPtr NewMethod(NativeClass klass, string name, NativeMethod definition)
 		{
 			IntPtr handle = Alloc(32);
-			Methods[handle] = new NativeMethod { Handle = handle, Class = klass, Name = name, Definition = definition, GenericArguments = arguments };
+			Methods[handle] = new NativeMethod { Handle = handle, Class = klass, Name = name, Definition = definition };
 			return handle;
 		}
 
@@ -293,7 +286,7 @@ namespace Il2CppInterop.Runtime.Runtime
 			lock (Gate)
 			{
 				if (!MethodKeys.TryGetValue((klassHandle, key), out IntPtr handle))
-					MethodKeys[(klassHandle, key)] = handle = NewMethod(GetClass(klassHandle), name, null, null);
+					MethodKeys[(klassHandle, key)] = handle = NewMethod(GetClass(klassHandle), name, null);
 				return handle;
 			}
 		}
@@ -359,10 +352,7 @@ namespace Il2CppInterop.Runtime.Runtime
 			{
 				NativeClass element = GetClass(elementClass);
 				if (!element.Nested.TryGetValue("[]", out NativeClass array))
-				{
 					element.Nested["[]"] = array = NewClass(element.Assembly, element.Namespace, element.Name + "[]", null);
-					array.ElementClass = element;
-				}
 				return array.Handle;
 			}
 		}
@@ -412,7 +402,6 @@ namespace Il2CppInterop.Runtime.Runtime
 				{
 					generic.Nested[key] = instance = NewClass(generic.Assembly, generic.Namespace, generic.Name, generic.DeclaringClass);
 					instance.GenericDefinition = generic;
-					instance.GenericArguments = Array.ConvertAll(argumentClasses, GetClass);
 				}
 				return instance.Handle;
 			}
@@ -446,7 +435,7 @@ namespace Il2CppInterop.Runtime.Runtime
 				NativeMethod definition = Methods[method];
 				string key = "generic:" + method + "<" + string.Join(",", argumentClasses) + ">";
 				if (!MethodKeys.TryGetValue((definition.Class.Handle, key), out IntPtr handle))
-					MethodKeys[(definition.Class.Handle, key)] = handle = NewMethod(definition.Class, definition.Name, definition, Array.ConvertAll(argumentClasses, GetClass));
+					MethodKeys[(definition.Class.Handle, key)] = handle = NewMethod(definition.Class, definition.Name, definition);
 				return handle;
 			}
 		}
