@@ -67,6 +67,21 @@ namespace Tests
 			public void Write(IntPtr writer, string json) => texts[streams[writer]] = json;
 
 			public string Read(IntPtr elementValue) => texts[*(IntPtr*)elementValue];
+
+			/// <summary>Plays a native model class: its FromJson keeps the JSON it read in a new
+			/// native object, which its WriteTo writes back.</summary>
+			public Dictionary<IntPtr, string> Model<T>()
+			{
+				var objects = new Dictionary<IntPtr, string>();
+				Host.On(ByName(Klass<T>(), "FromJson", typeof(T).FullName, "System.Text.Json.JsonElement"), 1, (_, a) =>
+				{
+					IntPtr made = New<T>();
+					objects[made] = Read(a[0]);
+					return made;
+				});
+				Host.On(Host.Token(StaticClass("IJsonSerializable"), 100663729), 2, (self, a) => { Write(a[0], objects[self]); return default; }, Klass<T>());
+				return objects;
+			}
 		}
 
 		[Fact]
@@ -307,19 +322,73 @@ namespace Tests
 			});
 			var context = new ITransactionContext(New<ITransactionContext>());
 			Scope configured = null;
+			var events = new NativeJson().Model<SentryEvent>();
+			var evt = new SentryEvent { Level = SentryLevel.Error, Release = "2.0" };
+			evt.SetTag("scene", "menu");
 
 			Assert.Equal(transaction.Pointer, hub.StartTransaction(context, null).Pointer);
 			Assert.Equal(span.Pointer, hub.GetSpan().Pointer);
 			Assert.Equal(header.Pointer, hub.GetTraceHeader().Pointer);
 			Assert.Equal(continued.Pointer, hub.ContinueTrace("abc-def-1", "sentry-trace_id=abc", "load").Pointer);
 			hub.StartSession();
-			Assert.Equal(id, hub.CaptureEvent(new SentryEvent(), (Action<Scope>)(s => configured = s)));
+			Assert.Equal(id, hub.CaptureEvent(evt, (Action<Scope>)(s => configured = s)));
 			Assert.Equal(new[] { context.Pointer, IntPtr.Zero }, starts.Single().Args);
 			Assert.Equal(new[] { "abc-def-1", "sentry-trace_id=abc", "load", null }, Array.ConvertAll(traces.Single().Args, Host.Str));
 			Assert.Single(sessions);
-			// A managed event has no native object behind it, so the hub gets null.
-			Assert.Equal(IntPtr.Zero, captures.Single().Args[0]);
+			var captured = JsonDocument.Parse(events[captures.Single().Args[0]]).RootElement;
+			Assert.Equal(("2.0", "menu"), (captured.GetProperty("release").GetString(), captured.GetProperty("tags").GetProperty("scene").GetString()));
 			Assert.Equal(scope.Pointer, configured.Pointer);
+		}
+
+		[Fact]
+		public void AnEventProcessorGetsTheEventAndHandsBackItsChange()
+		{
+			var events = new NativeJson().Model<SentryEvent>();
+			Host.On(Host.Token(Klass<ISentryEventProcessor>(), 100666407), 1, (_, a) =>
+			{
+				IntPtr changed = New<SentryEvent>();
+				events[changed] = events[a[0]].Replace("\"2.0\"", "\"2.1\"");
+				return changed;
+			});
+			var evt = new SentryEvent { Release = "2.0" };
+
+			var processed = new ISentryEventProcessor(New<ISentryEventProcessor>()).Process(evt);
+
+			Assert.Equal((evt.EventId, "2.1"), (processed.EventId, processed.Release));
+		}
+
+		[Fact]
+		public void ABreadcrumbAddedToAScopeReachesItWithItsContent()
+		{
+			var crumbs = new NativeJson().Model<Breadcrumb>();
+			var added = Host.On(Host.Token(Klass<IHasBreadcrumbs>(), 100663698), 1);
+			var scope = new Scope(New<Scope>());
+
+			new IHasBreadcrumbs(scope.Pointer).AddBreadcrumb(new Breadcrumb("jumped", "user"));
+
+			var crumb = JsonDocument.Parse(crumbs[added.Single().Args[0]]).RootElement;
+			Assert.Equal(("jumped", "user"), (crumb.GetProperty("message").GetString(), crumb.GetProperty("type").GetString()));
+		}
+
+		[Fact]
+		public void ABeforeSendHookGetsTheNativeEventAndDropsItByNull()
+		{
+			var events = new NativeJson().Model<SentryEvent>();
+			IntPtr hook = default;
+			Host.On(ByName(Klass<SentryOptions>(), "SetBeforeSend", "System.Void", "System.Func<Sentry.SentryEvent,Sentry.SentryEvent>"), 1, (_, a) => hook = a[0]);
+			var seen = new List<string>();
+			new SentryOptions(New<SentryOptions>()).SetBeforeSend((Func<SentryEvent, SentryEvent>)(e =>
+			{
+				seen.Add(e.Release);
+				return e.Level == SentryLevel.Debug ? null : e;
+			}));
+			IntPtr error = new SentryEvent { Level = SentryLevel.Error, Release = "2.0" }.ToNativeObject();
+			IntPtr debug = new SentryEvent { Level = SentryLevel.Debug, Release = "2.1" }.ToNativeObject();
+			var send = new Il2CppSystem.Func<SentryEvent, SentryEvent>(hook);
+
+			Assert.Equal(error, send.Invoke(new SentryEvent(error)).Pointer);
+			Assert.Null(send.Invoke(new SentryEvent(debug)));
+			Assert.Equal(new[] { "2.0", "2.1" }, seen);
 		}
 
 		[Fact]

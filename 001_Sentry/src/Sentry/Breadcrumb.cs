@@ -51,6 +51,11 @@ public sealed class Breadcrumb : IJsonSerializable, ISentryJsonSerializable
     {
     }
 
+    /// <summary>
+    /// A breadcrumb that native code hands over, with the native breadcrumb's content.
+    /// </summary>
+    public Breadcrumb(IntPtr pointer) : base(pointer) => this.ReadNative(FromJson);
+
     internal Breadcrumb(
         DateTimeOffset? timestamp,
         string message,

@@ -48,10 +48,10 @@ namespace Sentry {
 			// Fails early on a wrapper with no native object, before the argument is converted.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			
-			// The breadcrumb is passed as its native pointer. A null breadcrumb becomes a zero
-			// pointer, and the native implementation decides what that means.
+			// The breadcrumb is passed as a native object with its content. A null breadcrumb
+			// becomes a zero pointer, and the native implementation decides what that means.
 			var __args = stackalloc System.IntPtr[1];
-			*__args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(breadcrumb);
+			*__args = global::Sentry.Internal.Extensions.JsonExtensions.ToNativeObject(breadcrumb);
 			var __returnVal = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_AddBreadcrumb_Public_Abstract_Virtual_New_Void_Breadcrumb_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}

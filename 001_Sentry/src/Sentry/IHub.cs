@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Sentry.Extensibility;
+using Sentry.Internal.Extensions;
 using Il2CppObject = Il2CppSystem.Object;
 
 namespace Sentry;
@@ -208,7 +209,7 @@ public class IHub : Il2CppObjectBase
 		IntPtr return0;
 		IntPtr* ptr = stackalloc IntPtr[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(evt),
+			evt.ToNativeObject(),
 			IL2CPP.Il2CppObjectBaseToPtr(configureScope)
 		};
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureEvent_Public_Abstract_Virtual_New_SentryId_SentryEvent_Action_1_Scope_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out return0);

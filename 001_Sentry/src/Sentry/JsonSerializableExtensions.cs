@@ -24,7 +24,7 @@ public static class JsonSerializableExtensions
     public static unsafe void WriteToFile(this IJsonSerializable serializable, string filePath, Sentry.Extensibility.IDiagnosticLogger logger)
     {
         var args = stackalloc nint[3];
-        args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(serializable);
+        args[0] = Sentry.Internal.Extensions.JsonExtensions.ToNativeObject(serializable);
         args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(filePath);
         args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(logger);
         // The target is static, so the instance pointer is 0; the three pointers must follow the

@@ -17,7 +17,7 @@ namespace Sentry;
 /// <remarks>
 /// <a href="https://develop.sentry.dev/sdk/event-payloads/">Sentry data model</a>
 /// </remarks>
-public sealed class SentryEvent : IWritableJsonSerializable
+public sealed class SentryEvent : IWritableJsonSerializable, ISentryJsonSerializable
 {
     /// <summary>
     /// These backing fields stay null until first use. Code that only reads the public properties
@@ -55,6 +55,11 @@ public sealed class SentryEvent : IWritableJsonSerializable
     public SentryEvent()
         : this(null)
     { }
+
+    /// <summary>
+    /// An event that native code hands over, with the native event's content.
+    /// </summary>
+    public SentryEvent(IntPtr pointer) : base(pointer) => this.ReadNative(FromJson);
 
     /// <summary>
     /// Initializes a new instance of the <see cref="SentryEvent" /> class with an <see cref="Exception" />,

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Sentry.Extensibility;
 using Sentry.Integrations;
+using Sentry.Internal.Extensions;
 
 namespace Sentry
 {
@@ -318,7 +319,7 @@ namespace Sentry
 				// The slot order must match the native parameter order: the event first, then the
 				// hint.
 				IntPtr* ptr = stackalloc IntPtr[2];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(e);
+				*ptr = e.ToNativeObject();
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(a);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__set_BeforeSend_b__0_Internal_SentryEvent_SentryEvent_Hint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Sentry;
 using Il2CppInterop.Runtime.Injection;
+using Sentry.Internal.Extensions;
 
 namespace Sentry
 {
@@ -20,7 +21,7 @@ namespace Sentry
 				// native object; the return value is not needed.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = stackalloc IntPtr[2];
-				*args = IL2CPP.Il2CppObjectBaseToPtr(@event);
+				*args = @event.ToNativeObject();
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(hint);
 				// Arguments are passed as an array of native object pointers in declared order,
 				// event first and hint second. The instance pointer is checked again here, so a
@@ -259,7 +260,7 @@ namespace Sentry
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = stackalloc IntPtr[2];
-				*args = IL2CPP.Il2CppObjectBaseToPtr(e);
+				*args = e.ToNativeObject();
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(hint);
 				// A zero result is returned as null, which drops the breadcrumb instead of
 				// recording it.
@@ -327,7 +328,7 @@ namespace Sentry
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = stackalloc IntPtr[2];
-				*args = IL2CPP.Il2CppObjectBaseToPtr(breadcrumb);
+				*args = breadcrumb.ToNativeObject();
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(hint);
 				// Same argument order as the other callbacks: the breadcrumb pointer goes in slot
 				// zero and the hint in slot one.

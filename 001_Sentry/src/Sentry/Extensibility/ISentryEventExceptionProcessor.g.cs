@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Sentry.Internal.Extensions;
 
 namespace Sentry.Extensibility;
 
@@ -21,7 +22,7 @@ public class ISentryEventExceptionProcessor : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ret = stackalloc IntPtr[2];
         *ret = IL2CPP.Il2CppObjectBaseToPtr(exception);
-        *(IntPtr*) ((IntPtr) ret + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sentryEvent);
+        *(IntPtr*) ((IntPtr) ret + 1 * sizeof(IntPtr)) = sentryEvent.ToNativeObject();
         var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Process_Public_Abstract_Virtual_New_Void_Exception_SentryEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ret, out var exception1);
         Il2CppException.RaiseExceptionIfNecessary(exception1);
     }

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Sentry.Internal.Extensions;
 
 namespace Sentry.Extensibility;
 
@@ -21,7 +22,7 @@ public class ISentryEventProcessor : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ret = stackalloc IntPtr[1];
-        *ret = IL2CPP.Il2CppObjectBaseToPtr(@event);
+        *ret = @event.ToNativeObject();
         var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Process_Public_Abstract_Virtual_New_SentryEvent_SentryEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ret, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         var ptr = __result;

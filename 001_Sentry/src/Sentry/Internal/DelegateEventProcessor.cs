@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
+using Sentry.Internal.Extensions;
 
 namespace Sentry.Internal;
 
@@ -56,7 +57,7 @@ public class DelegateEventProcessor : Il2CppSystem.Object
 		// Throws before the call if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)@event);
+		*ptr = @event.ToNativeObject();
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Process_Public_Virtual_Final_New_SentryEvent_SentryEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out nint intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// A zero result means the callback dropped the event, so null is returned rather than a

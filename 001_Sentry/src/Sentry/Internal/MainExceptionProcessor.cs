@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using Sentry.Internal.Extensions;
 
 namespace Sentry.Internal;
 
@@ -57,7 +58,7 @@ public class MainExceptionProcessor : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc IntPtr[2];
         *__args = IL2CPP.Il2CppObjectBaseToPtr(exception);
-        *(__args + 1) = IL2CPP.Il2CppObjectBaseToPtr(sentryEvent);
+        *(__args + 1) = sentryEvent.ToNativeObject();
         // This is invoked through the stored method pointer, so a managed override of this virtual
         // is not reached by native callers that go through it.
         var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Process_Public_Virtual_Final_New_Void_Exception_SentryEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var __exception);
@@ -116,7 +117,7 @@ public class MainExceptionProcessor : Il2CppSystem.Object
     public static unsafe void MoveExceptionDataToEvent(SentryEvent sentryEvent, Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Protocol.SentryException> sentryExceptions)
     {
         var __args = stackalloc IntPtr[2];
-        *__args = IL2CPP.Il2CppObjectBaseToPtr(sentryEvent);
+        *__args = sentryEvent.ToNativeObject();
         *(__args + 1) = IL2CPP.Il2CppObjectBaseToPtr(sentryExceptions);
         // IntPtr.Zero is passed as the instance because the target method is static. A non-zero
         // instance here would be ignored or misread.

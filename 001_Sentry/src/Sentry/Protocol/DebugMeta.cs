@@ -10,8 +10,8 @@ using Sentry.Internal.Extensions;
 namespace Sentry.Protocol;
 
 /// <summary>
-/// The debug images of an event or a profile: a wrapper where native code hands one over
-/// (ProfileInfo), a managed record in an event.
+/// The debug images of an event or a profile: a managed record, which crosses to native code
+/// (ProfileInfo) and back through its JSON.
 /// </summary>
 public sealed class DebugMeta : Il2CppObjectBase, ISentryJsonSerializable
 {
@@ -22,9 +22,7 @@ public sealed class DebugMeta : Il2CppObjectBase, ISentryJsonSerializable
 	}
 
 	public DebugMeta(IntPtr pointer)
-		: base(pointer)
-	{
-	}
+		: base(pointer) => this.ReadNative(FromJson);
 
 	public DebugMeta(List<DebugImage>? images)
 		: base(IntPtr.Zero)

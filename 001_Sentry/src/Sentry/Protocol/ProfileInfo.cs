@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
+using Sentry.Internal.Extensions;
 
 namespace Sentry.Protocol
 {
@@ -57,7 +58,7 @@ namespace Sentry.Protocol
                 var __args = stackalloc IntPtr[1];
                 // Unlike the this pointer, a null value is allowed here and becomes a zero
                 // pointer, which clears the native property.
-                __args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                __args[0] = value.ToNativeObject();
                 var __result = new IntPtr(IL2CPP.il2cpp_runtime_invoke(ProfileInfo.NativeMethodInfoPtr_set_DebugMeta_Public_set_Void_DebugMeta_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)__args, out var exc).ToPointer());
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -339,7 +340,7 @@ namespace Sentry.Protocol
                 // Reference fields must be stored through the GC write barrier rather than a raw
                 // pointer write, so the native collector sees the new reference; a plain store
                 // could let the referenced object be collected or moved unseen.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this_ptr, (IntPtr)((byte*)__this_ptr + (nint)IL2CPP.il2cpp_field_get_offset(ProfileInfo.NativeFieldInfoPtr__DebugMeta_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this_ptr, (IntPtr)((byte*)__this_ptr + (nint)IL2CPP.il2cpp_field_get_offset(ProfileInfo.NativeFieldInfoPtr__DebugMeta_k__BackingField)), value.ToNativeObject());
             }
         }
 

@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text;
 using System.Text.Json;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Sentry.Extensibility;
 
@@ -137,11 +141,57 @@ public static class JsonExtensions
             return;
         }
 
+        writer.WriteRawValue(NativeJson((Il2CppObjectBase)value, logger));
+    }
+
+    private static byte[] NativeJson(Il2CppObjectBase value, IDiagnosticLogger? logger)
+    {
         var stream = new Il2CppSystem.IO.MemoryStream();
         var nativeWriter = new Il2CppSystem.Text.Json.Utf8JsonWriter(stream);
-        ((Il2CppObjectBase)value).Cast<IJsonSerializable>().WriteTo(nativeWriter, logger);
+        value.Cast<IJsonSerializable>().WriteTo(nativeWriter, logger);
         nativeWriter.Flush();
-        writer.WriteRawValue(stream.ToArray().ToArray());
+        return stream.ToArray().ToArray();
+    }
+
+    /// <summary>
+    /// What a wrapper hands to native code: a managed model object (SentryEvent, Breadcrumb,
+    /// DebugMeta) as the native object that its native class's FromJson reads from its JSON, a
+    /// wrapper as its own native object, null as zero.
+    /// </summary>
+    public static unsafe IntPtr ToNativeObject(this Il2CppObjectBase? value)
+    {
+        if (value is not ISentryJsonSerializable managed)
+        {
+            return IL2CPP.Il2CppObjectBaseToPtr(value);
+        }
+
+        using var stream = new MemoryStream();
+        using (var writer = new Utf8JsonWriter(stream))
+        {
+            managed.WriteTo(writer, null);
+        }
+        var type = value.GetType();
+        var fromJson = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Sentry.dll", type.Namespace, type.Name), false, "FromJson", type.FullName, "System.Text.Json.JsonElement");
+        var json = Il2CppSystem.Text.Json.JsonDocument.Parse(Encoding.UTF8.GetString(stream.ToArray())).RootElement;
+        var args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(json));
+        var result = IL2CPP.il2cpp_runtime_invoke(fromJson, IntPtr.Zero, (void**)args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
+
+    /// <summary>
+    /// The other way, for the pointer constructors of the managed model objects: the native
+    /// object's JSON, read by the managed FromJson, gives the new object its content.
+    /// </summary>
+    public static void ReadNative<T>(this T target, Func<JsonElement, T?> fromJson) where T : Il2CppObjectBase
+    {
+        using var document = JsonDocument.Parse(NativeJson(target, null));
+        var content = fromJson(document.RootElement);
+        foreach (var field in typeof(T).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+        {
+            field.SetValue(target, field.GetValue(content));
+        }
     }
 
     /// <summary>
