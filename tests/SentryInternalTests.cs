@@ -198,6 +198,8 @@ namespace Tests
 			Host.On(Method("Sentry.Internal.Extensions", "HttpClientExtensions", "ReadAsString", "System.String", "System.Net.Http.HttpContent"), 1, (_, _) => Host.Str("{}"));
 			var converter = Klass("Sentry.Internal.JsonConverters", "IntPtrJsonConverter");
 			var reads = Host.On(Host.Token(converter, 100665963), 3, (_, _) => Host.Box((IntPtr)0x40));
+			var writes = Host.On(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Il2CppSystem.Text.Json.Serialization.JsonConverter<IntPtr>>.NativeClassPtr, false, "Write", "System.Void", "System.Text.Json.Utf8JsonWriter", "T", "System.Text.Json.JsonSerializerOptions"), 3, null, converter);
+			var writer = new Utf8JsonWriter(New<Utf8JsonWriter>());
 			var factory = Delegate<Il2CppSystem.Func<JsonElement, int>>();
 			var content = new HttpContent(New<HttpContent>());
 			var reader = new Utf8JsonReader(New<Utf8JsonReader>());
@@ -205,6 +207,7 @@ namespace Tests
 			var length = Json.Parse(new Il2CppStructArray<byte>(new byte[] { 0x7b, 0x7d }), factory);
 			var fromFile = Json.Load("report.json", factory);
 			var value = new IntPtrJsonConverter(New<IntPtrJsonConverter>()).Read(ref reader, null, null);
+			new IntPtrJsonConverter(New<IntPtrJsonConverter>()).Write(writer, 0x41, null);
 
 			Assert.Equal(2, length);
 			Assert.Equal(factory.Pointer, parsed[0].Args[1]);
@@ -212,6 +215,7 @@ namespace Tests
 			Assert.Equal("report.json", Host.Str(loaded[0].Args[0]));
 			Assert.Equal((IntPtr)0x40, value);
 			Assert.Equal(IL2CPP.il2cpp_object_unbox(reader.Pointer), reads[0].Args[0]);
+			Assert.Equal((writer.Pointer, (IntPtr)0x41), (writes[0].Args[0], Host.Read<IntPtr>(writes[0].Args[1])));
 			Assert.Equal(element, content.ReadAsJson().Pointer);
 			Assert.Equal("{}", content.ReadAsString());
 		}

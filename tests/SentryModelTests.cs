@@ -158,11 +158,22 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ThreadsAndDebugImagesReadFromJsonAreWrittenBack()
+		{
+			const string threads = "\"sentry_threads\":{\"values\":[{\"id\":7,\"name\":\"render\"}]}", images = "\"debug_meta\":{\"images\":[{\"type\":\"pe\",\"code_file\":\"game.dll\"}]}";
+
+			var written = Json(w => SentryEvent.FromJson(JsonDocument.Parse("{" + threads + "," + images + "}").RootElement).WriteTo(w, null));
+
+			Assert.Contains(threads, written);
+			Assert.Contains(images, written);
+		}
+
+		[Fact]
 		public void InAppDetectionFollowsTheIncludeAndExcludePrefixes()
 		{
 			var options = new SentryOptions();
-			typeof(SentryOptions).GetProperty("InAppInclude").SetValue(options, new List<string> { "MyApp" });
-			typeof(SentryOptions).GetProperty("InAppExclude").SetValue(options, new List<string> { "MyApp", "MyAppHelper", "System" });
+			options.InAppInclude.Add("MyApp");
+			options.InAppExclude.AddRange(new[] { "MyApp", "MyAppHelper", "System" });
 			bool? InApp(SentryStackFrame frame)
 			{
 				frame.ConfigureAppFrame(options);

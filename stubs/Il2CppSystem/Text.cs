@@ -177,9 +177,12 @@ namespace Il2CppSystem.Text.Json.Serialization
 
 	public abstract class JsonConverter<T> : JsonConverter
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Write;
+
 		static JsonConverter()
 		{
 			Il2CppClassPointerStore<JsonConverter<T>>.NativeClassPtr = GenericClass("System.Text.Json.dll", "System.Text.Json.Serialization", "JsonConverter`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+			NativeMethodInfoPtr_Write = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter<T>>.NativeClassPtr, false, "Write", "System.Void", "System.Text.Json.Utf8JsonWriter", "T", "System.Text.Json.JsonSerializerOptions");
 		}
 
 		public JsonConverter(IntPtr pointer)
@@ -189,8 +192,7 @@ namespace Il2CppSystem.Text.Json.Serialization
 
 		public abstract T Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options);
 
-		public virtual void Write(Utf8JsonWriter writer, T value, JsonSerializerOptions options)
-		{
-		}
+		public virtual void Write(Utf8JsonWriter writer, T value, JsonSerializerOptions options) =>
+			InvokeVirtual(NativeMethodInfoPtr_Write, IL2CPP.Il2CppObjectBaseToPtr(writer), StandInRuntime.ArgumentSlot(typeof(T), value), IL2CPP.Il2CppObjectBaseToPtr(options));
 	}
 }

@@ -22,12 +22,12 @@ public partial class SentryOptions
     /// <summary>
     /// Transaction processors to apply when a transaction is created.
     /// </summary>
-    public List<Func<IEnumerable<ISentryTransactionProcessor>>> TransactionProcessorsProviders { get; internal set; }
+    public List<Func<IEnumerable<ISentryTransactionProcessor>>> TransactionProcessorsProviders { get; internal set; } = new List<Func<IEnumerable<ISentryTransactionProcessor>>>();
 
     /// <summary>
     /// Custom processors provider to apply when an exception from an event is extracted.
     /// </summary>
-    public List<Func<IEnumerable<ISentryEventExceptionProcessor>>> ExceptionProcessorsProviders { get; internal set; }
+    public List<Func<IEnumerable<ISentryEventExceptionProcessor>>> ExceptionProcessorsProviders { get; internal set; } = new List<Func<IEnumerable<ISentryEventExceptionProcessor>>>();
 
     /// <summary>
     /// Configures the SDK integrations used.
@@ -40,7 +40,7 @@ public partial class SentryOptions
     /// <summary>
     /// Custom exception filters.
     /// </summary>
-    public List<IExceptionFilter> ExceptionFilters { get; internal set; }
+    public List<IExceptionFilter> ExceptionFilters { get; internal set; } = new List<IExceptionFilter>();
 
     /// <summary>
     /// Filters for tags that should not be sent.
@@ -85,7 +85,7 @@ public partial class SentryOptions
     /// options.InAppExclude.Add("MyAssembly");
     /// </example>
     /// <seealso cref="InAppInclude"/>
-    public List<string> InAppExclude { get; internal set; }
+    public List<string> InAppExclude { get; internal set; } = new List<string>();
 
     /// <summary>
     /// A list of string prefixes of module names that belong to the app.
@@ -94,7 +94,7 @@ public partial class SentryOptions
     /// <example>
     /// options.InAppInclude.Add("MyAssembly");
     /// </example>
-    public List<string> InAppInclude { get; internal set; }
+    public List<string> InAppInclude { get; internal set; } = new List<string>();
 
     /// <summary>
     /// Indicates whether to send Personally Identifiable Information to Sentry.

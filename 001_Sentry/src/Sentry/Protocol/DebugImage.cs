@@ -9,7 +9,7 @@ namespace Sentry;
 /// <summary>
 /// A module image used to symbolicate an event: a wrapper where native code hands one over
 /// (PEDebugImageDataExtensions), a managed record in an event's debug meta. No member of it is
-/// read here, so it carries none.
+/// read here: it keeps the JSON it was read from and writes it back.
 /// </summary>
 public sealed class DebugImage : Il2CppObjectBase, ISentryJsonSerializable
 {
@@ -24,11 +24,19 @@ public sealed class DebugImage : Il2CppObjectBase, ISentryJsonSerializable
 	{
 	}
 
+	private JsonElement? _json;
+
 	public void WriteTo(Utf8JsonWriter writer, IDiagnosticLogger? logger)
 	{
+		if (_json is { } json)
+		{
+			json.WriteTo(writer);
+			return;
+		}
+
 		writer.WriteStartObject();
 		writer.WriteEndObject();
 	}
 
-	public static DebugImage FromJson(JsonElement json) => new();
+	public static DebugImage FromJson(JsonElement json) => new() { _json = json.Clone() };
 }

@@ -8,7 +8,8 @@ namespace Sentry.Protocol;
 
 /// <summary>
 /// A thread of an event or a profile: a wrapper where native code hands one over, a managed record
-/// where an event is read from JSON. No member of it is read here, so it carries none.
+/// where an event is read from JSON. No member of it is read here: it keeps the JSON it was read
+/// from and writes it back.
 /// </summary>
 public sealed class SentryThread : Il2CppObjectBase, ISentryJsonSerializable
 {
@@ -23,11 +24,19 @@ public sealed class SentryThread : Il2CppObjectBase, ISentryJsonSerializable
 	{
 	}
 
+	private JsonElement? _json;
+
 	public void WriteTo(Utf8JsonWriter writer, IDiagnosticLogger? logger)
 	{
+		if (_json is { } json)
+		{
+			json.WriteTo(writer);
+			return;
+		}
+
 		writer.WriteStartObject();
 		writer.WriteEndObject();
 	}
 
-	public static SentryThread FromJson(JsonElement json) => new();
+	public static SentryThread FromJson(JsonElement json) => new() { _json = json.Clone() };
 }
