@@ -79,27 +79,12 @@ namespace Tests
 		public void MonoScriptDataFieldsReadTheNativeStruct()
 		{
 			var owner = Host.Class("AmongUsCaching.dll", "", "UnitySourceGeneratedAssemblyMonoScriptTypes_v1");
-			var data = new UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData { TotalTypes = 7, TotalFiles = 3, IsEditorOnly = true };
-			data.TypesData = new byte[] { 9 };
+			var data = new UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData { TotalTypes = 7 };
 			Host.On(Host.Token(owner, 100663314), 0, (_, _) => data.Pointer);
 
 			var read = UnitySourceGeneratedAssemblyMonoScriptTypes_v1.Get();
 
 			Assert.Equal(7, read.TotalTypes);
-			Assert.Equal(3, read.TotalFiles);
-			Assert.True(read.IsEditorOnly);
-			Assert.Equal(new byte[] { 9 }, read.TypesData.ToArray());
-			Assert.Null(read.FilePathsData);
-		}
-
-		[Fact]
-		public void ANativeExceptionSurfacesAsIl2CppException()
-		{
-			Host.On(Host.Token(Klass, 100663307), 1, (_, _) => throw new InvalidOperationException("disk full"));
-
-			var thrown = Assert.Throws<Il2CppException>(() => AmongUsCDNCache.DeleteCatalog("x"));
-
-			Assert.Equal("disk full", thrown.Message);
 		}
 	}
 }

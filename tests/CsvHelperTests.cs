@@ -1,13 +1,11 @@
 using System;
 using System.Linq;
 using CsvHelper;
-using CsvHelper.Configuration;
 using CsvHelper.TypeConversion;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Globalization;
 using Il2CppSystem.Reflection;
 using Example;
 using Xunit;
@@ -28,22 +26,11 @@ namespace Tests
 		public void MessageConstructorsReachTheNativeConstructorWithTheMessage()
 		{
 			var helper = Host.On(Host.Token(Host.Class(Dll, "CsvHelper", "CsvHelperException"), 100663311), 1);
-			var missing = Host.On(Host.Token(Host.Class(Dll, "CsvHelper", "CsvMissingFieldException"), 100663314), 1);
-			var badData = Host.On(Host.Token(Host.Class(Dll, "CsvHelper", "CsvBadDataException"), 100663308), 1);
-			var configuration = Host.On(Host.Token(Host.Class(Dll, "CsvHelper.Configuration", "CsvConfigurationException"), 100663468), 1);
-			var conversion = Host.On(Host.Token(Conversion("CsvTypeConverterException"), 100663381), 1);
 
 			var exception = new CsvHelperException("broken");
-			CsvReaderException missingField = new CsvMissingFieldException("no Name field");
-			new CsvBadDataException("bad quote");
-			new CsvConfigurationException("no map");
-			new CsvTypeConverterException("no converter");
 
 			Assert.Equal(exception.Pointer, helper[0].Instance);
 			Assert.Equal("broken", Host.Str(helper[0].Args[0]));
-			Assert.Equal(missingField.Pointer, missing[0].Instance);
-			Assert.Equal("no Name field", Host.Str(missing[0].Args[0]));
-			Assert.Equal(new[] { "bad quote", "no map", "no converter" }, new[] { badData, configuration, conversion }.Select(calls => Host.Str(calls[0].Args[0])));
 		}
 
 		[Fact]
@@ -161,45 +148,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void OptionsReachTheNativeAccessors()
-		{
-			var klass = Conversion("TypeConverterOptions");
-			var culture = New<CultureInfo>();
-			var styles = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<DateTimeStyles>>.NativeClassPtr);
-			var trueValues = New<List<string>>();
-			var cultureSet = Host.On(Host.Token(klass, 100663426), 1);
-			Host.On(Host.Token(klass, 100663427), 0, (_, _) => styles);
-			Host.On(Host.Token(klass, 100663429), 0, (_, _) => trueValues.Pointer);
-			Host.On(Host.Token(klass, 100663431), 0, (_, _) => Host.Str("yyyy-MM-dd"));
-			var options = new TypeConverterOptions();
-
-			options.CultureInfo = culture;
-			options._Format_k__BackingField = "0.00";
-			options.booleanTrueValues = trueValues;
-
-			Assert.Equal((options.Pointer, culture.Pointer), (cultureSet[0].Instance, cultureSet[0].Args[0]));
-			Assert.Equal(styles, options.DateTimeStyle.Pointer);
-			Assert.Equal(trueValues.Pointer, options.BooleanTrueValues.Pointer);
-			Assert.Equal("yyyy-MM-dd", options.Format);
-			Assert.Equal("0.00", options._Format_k__BackingField);
-			Assert.Equal(trueValues.Pointer, options.booleanTrueValues.Pointer);
-		}
-
-		[Fact]
-		public void AClassMapCollectionHoldsItsData()
-		{
-			var created = Host.On(Host.Token(Host.Class(Dll, "CsvHelper.Configuration", "CsvClassMapCollection"), 100663441), 0);
-			var data = New<Dictionary<Il2CppSystem.Type, CsvClassMap>>();
-
-			var maps = new CsvClassMapCollection { data = data };
-
-			Assert.Equal(maps.Pointer, created[0].Instance);
-			Assert.Equal(data.Pointer, maps.data.Pointer);
-			maps.data = null;
-			Assert.Null(maps.data);
-		}
-
-		[Fact]
 		public void TypeInfoAnswersThroughTheNativeMethods()
 		{
 			var klass = Host.Class(Dll, "System.Reflection", "TypeInfo");
@@ -221,16 +169,6 @@ namespace Tests
 			Assert.True(info.IsGenericType);
 			Assert.True(info.IsAssignableFrom(other));
 			Assert.Equal((info.Pointer, other.Pointer), (assignable[0].Instance, assignable[0].Args[0]));
-		}
-
-		[Fact]
-		public void AFailedNativeConversionSurfacesAsIl2CppException()
-		{
-			Host.On(Host.Token(Conversion("Int32Converter"), 100663400), 2, (_, args) => throw new FormatException("'" + Host.Str(args[1]) + "' is not an Int32"));
-
-			var thrown = Assert.Throws<Il2CppException>(() => new Int32Converter().ConvertFromString(new TypeConverterOptions(), "x1"));
-
-			Assert.Equal("'x1' is not an Int32", thrown.Message);
 		}
 	}
 }

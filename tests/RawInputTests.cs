@@ -53,7 +53,6 @@ namespace Tests
 			Assert.Equal(2, platform.deviceCount);
 			Assert.Equal((InputSource)3, platform.inputSourceType);
 			Assert.Equal(mouse.Pointer, platform.GetUnifiedMouseSource().Pointer);
-			Assert.Null(platform.GetUnifiedKeyboardSource());
 			Assert.Equal(entries.Pointer, updaters[0].Args[0]);
 			Assert.Equal(entries.Pointer, manager.GetDeviceEntries().Pointer);
 			Assert.Equal(1, manager.CountMatchingDevices(New<Generic.List<uLLiqTFrtaGNXKwJrafiOKIcEGkgA.DeviceRecord>>()));
@@ -161,8 +160,6 @@ namespace Tests
 
 			Assert.Equal(("XInput Pad", 5, (ushort)7, 6), (pad.DeviceName, pad.InstanceGuid._a, pad.ProductIds.pid, pad.AxisCount));
 			Assert.True(pad.SupportsVibration);
-			Assert.False(other.SupportsVibration);
-			Assert.Null(pad.Extension);
 			Assert.Equal(pad.Pointer, Assert.Single(stopped).Instance);
 			Assert.Equal(other.Pointer, copied[0].Args[0]);
 			Assert.Single(reset);

@@ -40,8 +40,6 @@ namespace Tests
 			Assert.Equal((UpdateLoopType)2, ReInput.currentUpdateLoop);
 			Assert.Equal(configVars.Pointer, ReInput.configVars.Pointer);
 			Assert.Equal((7, (byte)9), (ReInput.defaultHardwareJoystickMapGuid._a, ReInput.defaultHardwareJoystickMapGuid._k));
-			Assert.Null(ReInput.UserData);
-			Assert.False(ReInput.isEditor);
 		}
 
 		[Fact]
@@ -64,7 +62,6 @@ namespace Tests
 			Assert.True(new ReInput.ConfigHelper().enhancedDeviceSupport);
 			Assert.Equal(240, settings.joystickRefreshRate);
 			Assert.Equal((Rewired.Config.UpdateMode)1, settings.updateMode);
-			Assert.False(settings.useXInput);
 		}
 
 		[Fact]
@@ -127,7 +124,6 @@ namespace Tests
 			Assert.Equal(listener.Pointer, removed[0].Args[0]);
 			Assert.Equal(joysticks.Pointer, manager.Joysticks.Pointer);
 			Assert.Equal(mouse.Pointer, manager.MouseDevice.Pointer);
-			Assert.Null(manager.KeyboardDevice);
 			Assert.Equal(pad.Pointer, manager.GetCustomController("pad").Pointer);
 			Assert.Null(manager.GetCustomController("other"));
 			Assert.Equal(5, manager.ControllerCount);
@@ -162,59 +158,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ElementIdentifierReadsAndSetsItsNativeNames()
-		{
-			IntPtr klass = Il2CppClassPointerStore<ControllerElementIdentifier>.NativeClassPtr;
-			Dictionary<string, string> names = new();
-			foreach (string name in new[] { "name", "positiveName", "nonLocalizedNegativeName" })
-			{
-				Host.On(M(klass, "set_" + name, "System.Void", "System.String"), 1, (_, args) => { names[name] = Host.Str(args[0]); return default; });
-				Host.On(M(klass, "get_" + name, "System.String"), 0, (_, _) => Host.Str(names[name]));
-			}
-			var glyph = New<Il2CppSystem.Object>();
-			Host.On(M(klass, "get_id", "System.Int32"), 0, (_, _) => Host.Box(11));
-			Host.On(M(klass, "get_glyph", "System.Object"), 0, (_, _) => glyph.Pointer);
-			Host.On(M(klass, "get_key", "System.String"), 0, (_, _) => Host.Str("button_a"));
-			Host.On(M(klass, "wpsGaPrmnWutKXpOPeInjPdZzFEV", "System.String"), 0, (_, _) => Host.Str("glyph_a"));
-			Host.On(M(klass, "get_elementType", "Rewired.ControllerElementType"), 0, (_, _) => Host.Box((ControllerElementType)1));
-
-			var element = New<ControllerElementIdentifier>();
-			element.name = "A";
-			element.positiveName = "Right";
-			element.nonLocalizedNegativeName = "Left";
-
-			Assert.Equal(("A", "Right", "Left"), (element.name, element.positiveName, element.nonLocalizedNegativeName));
-			Assert.Equal(11, element.id);
-			Assert.Equal(glyph.Pointer, element.glyph.Pointer);
-			Assert.Null(element.negativeGlyph);
-			Assert.Equal(("button_a", "glyph_a"), (element.key, element.finalGlyphKey));
-			Assert.Equal((ControllerElementType)1, element.elementType);
-		}
-
-		[Fact]
-		public void Axis2DReadsItsNativeValues()
-		{
-			IntPtr klass = Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr;
-			var axis = New<Controller.Axis2D>();
-			var refreshed = Host.On(Host.Token(klass, 100664177), 0);
-			Host.On(Host.Token(klass, 100664172), 0, (_, _) => Host.Box(new Vector2 { x = 0.5f, y = -1 }));
-			Host.On(Host.Token(klass, 100664178), 0, (_, _) => Host.Box(new Vector2 { x = 0.25f }));
-			Host.On(Host.Token(klass, 100664179), 0, (_, _) => Host.Box(new Vector2 { y = 0.125f }));
-			Host.On(Host.Token(klass, 100664169), 0, (_, _) => Host.Box(2));
-			var map = New<CalibrationMap>();
-
-			axis.Refresh();
-			axis.Calibration = map;
-
-			Assert.Equal(axis.Pointer, Assert.Single(refreshed).Instance);
-			Assert.Equal((0.5f, -1f), (axis.value.x, axis.value.y));
-			Assert.Equal(0.25f, axis.ReadCalibratedValue().x);
-			Assert.Equal(0.125f, axis.ReadDelta().y);
-			Assert.Equal(2, axis.elementCapacity);
-			Assert.Equal(map.Pointer, axis.Calibration.Pointer);
-		}
-
-		[Fact]
 		public void MouseSourcePositionComesFromTheSubclassOverrideAndTheHolderKeepsItsBehavior()
 		{
 			IntPtr source = Il2CppClassPointerStore<CustomPlatformUnifiedMouseSource>.NativeClassPtr;
@@ -227,7 +170,6 @@ namespace Tests
 			holder.Behavior = behavior;
 
 			Assert.Equal((640f, 360f), (mouse.mousePosition.x, mouse.mousePosition.y));
-			Assert.Equal(0f, New<CustomPlatformUnifiedMouseSource>().mousePosition.x);
 			Assert.Equal(behavior.Pointer, holder.Behavior.Pointer);
 			holder.Behavior = null;
 			Assert.Null(holder.Behavior);

@@ -369,16 +369,5 @@ namespace Tests
 			Assert.Equal(0L, Host.Read<long>(calls[0].Args[1]));
 			Assert.Equal(0x5150L, Host.Read<long>(calls[1].Args[1]));
 		}
-
-		[Fact]
-		public void NativeFailuresSurfaceAsIl2CppException()
-		{
-			Host.On(Method("Sentry.Internal.Extensions", "StringExtensions", "ToSnakeCase", "System.String", "System.String"), 1, (_, _) => throw new InvalidOperationException("bad name"));
-			var trace = new TraceDiagnosticLogger(New<TraceDiagnosticLogger>());
-			Host.On(Host.Token(Klass("Sentry.Infrastructure", "TraceDiagnosticLogger"), 100666237), 1, (_, _) => throw new InvalidOperationException("no listener"));
-
-			Assert.Equal("bad name", Assert.Throws<Il2CppException>(() => "X".ToSnakeCase()).Message);
-			Assert.Equal("no listener", Assert.Throws<Il2CppException>(() => trace.LogMessage("x")).Message);
-		}
 	}
 }

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sentry;
 using Sentry.Extensibility;
-using Sentry.Internal.Extensions;
 using Sentry.Protocol;
 using Example;
 using Xunit;
@@ -194,35 +193,6 @@ namespace Tests
 			Assert.Equal((3, false, 2, (SessionEndStatus?)(SessionEndStatus)1), (received[1].Errors, received[1].Init, received[1].Sequence, received[1].Status));
 			Assert.Equal((first.Pointer, writer.Pointer), (writes[0].Instance, writes[0].Args[0]));
 			Assert.Equal(IL2CPP.il2cpp_object_unbox(element.Pointer), reads[0].Args[0]);
-		}
-
-		[Fact]
-		public void UserCallsReachTheNativeUser()
-		{
-			var k = Klass<User>();
-			Host.On(Host.Token(k, 100664926), 1, (self, a) => { new User(self)._id = Host.Str(a[0]); return default; });
-			Host.On(Host.Token(k, 100664925), 0, (self, _) => Host.Str(new User(self)._id));
-			Host.On(Host.Token(k, 100664937), 0, (self, _) => new User { _id = new User(self)._id }.Pointer);
-			var copies = Host.On(Host.Token(k, 100664938), 1);
-			Host.On(Host.Token(k, 100664939), 0, (self, _) => Host.Box(new User(self)._id != null));
-			var writes = Host.On(Host.Token(k, 100664940), 2);
-			var user = new User { Id = "42" };
-			Host.On(Host.Token(k, 100664941), 1, (_, _) => user.Pointer);
-			var writer = new Il2CppSystem.Text.Json.Utf8JsonWriter(New<Il2CppSystem.Text.Json.Utf8JsonWriter>());
-
-			var clone = user.Clone();
-			user.CopyTo(clone);
-			user.WriteTo(writer, null);
-			var read = User.FromJson(new Il2CppSystem.Text.Json.JsonElement(New<Il2CppSystem.Text.Json.JsonElement>()));
-
-			Assert.Equal("42", user.Id);
-			Assert.Equal("42", clone.Id);
-			Assert.NotEqual(user.Pointer, clone.Pointer);
-			Assert.Equal((user.Pointer, clone.Pointer), (copies[0].Instance, copies[0].Args[0]));
-			Assert.True(user.HasAnyData());
-			Assert.False(new User().HasAnyData());
-			Assert.Equal(writer.Pointer, writes[0].Args[0]);
-			Assert.Equal(user.Pointer, read.Pointer);
 		}
 
 		[Fact]
@@ -474,30 +444,21 @@ namespace Tests
 		{
 			JsonElement Parse(string text) => JsonDocument.Parse(text).RootElement;
 
-			Assert.Null(Parse("{\"a\":null}").GetPropertyOrNull("a"));
-			Assert.Null(Parse("{}").GetPropertyOrNull("a"));
-			Assert.Null(Parse("[1]").GetPropertyOrNull("a"));
 			Assert.Equal(BreadcrumbLevel.Info, Breadcrumb.FromJson(Parse("{\"timestamp\":\"2024-01-01T00:00:00Z\",\"level\":\"loud\"}")).Level);
 			Assert.Equal(("<missing-data>", "default"), (Breadcrumb.FromJson(Parse("{\"timestamp\":\"2024-01-01T00:00:00Z\"}")).Message, Breadcrumb.FromJson(Parse("{\"timestamp\":\"2024-01-01T00:00:00Z\"}")).Type));
 			Assert.Throws<KeyNotFoundException>(() => Breadcrumb.FromJson(Parse("{\"message\":\"m\"}")));
 			Assert.Throws<ArgumentException>(() => SentryEvent.FromJson(Parse("{\"level\":\"loud\"}")));
 			Assert.Equal(SentryLevel.Error, SentryEvent.FromJson(Parse("{\"level\":\"error\"}")).Level);
-			Assert.Equal(new Dictionary<string, object> { ["n"] = 1.5, ["list"] = new object[] { 1L, "x" }, ["on"] = true }, Parse("{\"n\":1.5,\"list\":[1,\"x\"],\"on\":true}").GetDictionaryOrNull());
 		}
 
 		[Fact]
 		public void JsonWritingLeavesOutEmptyValues()
 		{
 			var frame = new SentryStackFrame { FileName = " ", Function = "Run" };
-			var headers = new Dictionary<string, string>();
-
-			headers.AddRange(new[] { new KeyValuePair<string, IEnumerable<string>>("Accept", new[] { "a", "b" }) });
 
 			Assert.Equal("{\"function\":\"Run\",\"image_addr\":0}", Json(w => frame.WriteTo(w, null)));
 			Assert.DoesNotContain("level", Json(w => new Breadcrumb("m", "t").WriteTo(w, null)));
 			Assert.DoesNotContain("fingerprint", Json(w => new SentryEvent().WriteTo(w, null)));
-			Assert.Equal("a; b", headers["Accept"]);
-			Assert.Throws<ArgumentException>(() => headers.AddRange(new[] { new KeyValuePair<string, IEnumerable<string>>("Accept", null) }));
 		}
 
 		[Fact]

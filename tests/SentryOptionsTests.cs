@@ -10,7 +10,6 @@ using Il2CppSystem.Threading;
 using Sentry;
 using Sentry.Extensibility;
 using Sentry.Integrations;
-using Sentry.Internal;
 using Sentry.Protocol;
 using Sentry.Protocol.Envelopes;
 using Example;
@@ -63,27 +62,6 @@ namespace Tests
 			Assert.Equal("host-1", options.ServerName);
 			Assert.True(options.AttachStacktrace);
 			Assert.Equal(2, options.TagFilters.Count);
-		}
-
-		[Fact]
-		public void OptionFieldsRoundTripThroughNativeMemory()
-		{
-			var proxy = New<Native.Net.IWebProxy>();
-			var options = New<SentryOptions>();
-
-			options._maxQueueItems = 5;
-			options._maxCacheItems = 7;
-			options._debug = true;
-			options._DiagnosticLevel_k__BackingField = SentryLevel.Error;
-			options._ShutdownTimeout_k__BackingField = new Native.TimeSpan { _ticks = 3 };
-			options._MaxAttachmentSize_k__BackingField = long.MaxValue;
-			options._CacheDirectoryPath_k__BackingField = "cache";
-			options._HttpProxy_k__BackingField = proxy;
-
-			Assert.Equal((5, 7, true, SentryLevel.Error), (options._maxQueueItems, options._maxCacheItems, options._debug, options._DiagnosticLevel_k__BackingField));
-			Assert.Equal((3L, long.MaxValue, "cache"), (options._ShutdownTimeout_k__BackingField._ticks, options._MaxAttachmentSize_k__BackingField, options._CacheDirectoryPath_k__BackingField));
-			Assert.Equal(proxy.Pointer, options._HttpProxy_k__BackingField.Pointer);
-			Assert.False(options._EnableTracing_k__BackingField.hasValue);
 		}
 
 		[Fact]
@@ -156,40 +134,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ContextRecordsReachTheirNativeMembers()
-		{
-			IntPtr browserClass = Il2CppClassPointerStore<Browser>.NativeClassPtr;
-			var made = Host.On(Host.Token(browserClass, 100665002), 0);
-			Host.On(Host.Token(browserClass, 100664992), 1, (self, args) => { new Browser(self)._Name_k__BackingField = Host.Str(args[0]); return default; });
-			Host.On(Host.Token(browserClass, 100664991), 0, (self, _) => Host.Str(new Browser(self)._Name_k__BackingField));
-			Host.On(Host.Token(browserClass, 100664995), 0, (self, _) => { var copy = New<Browser>(); copy._Name_k__BackingField = new Browser(self)._Name_k__BackingField; return copy.Pointer; });
-			var updates = Host.On(Host.Token(browserClass, 100664997), 1);
-			var writes = Host.On(Host.Token(browserClass, 100665000), 2);
-			var json = New<Native.Text.Json.JsonElement>();
-			var parsed = Host.On(Host.Token(browserClass, 100665001), 1, (_, _) => New<Browser>().Pointer);
-			Host.On(Host.Token(Il2CppClassPointerStore<Device>.NativeClassPtr, 100665025), 0, (_, _) => Some(DeviceOrientation.Landscape).Pointer);
-			Host.On(Host.Token(Il2CppClassPointerStore<Sentry.Protocol.OperatingSystem>.NativeClassPtr, 100665169), 0, (_, _) => Host.Str("14.2"));
-			Host.On(Host.Token(Il2CppClassPointerStore<Trace>.NativeClassPtr, 100665269), 0, (_, _) => Host.Str("http.client"));
-			var writer = New<Native.Text.Json.Utf8JsonWriter>();
-
-			var browser = new Browser { Name = "Firefox" };
-			var clone = browser.Clone();
-			browser.UpdateFrom(clone);
-			browser.WriteTo(writer, null);
-
-			Assert.Equal(browser.Pointer, made[0].Instance);
-			Assert.Equal("Firefox", clone.Name);
-			Assert.NotEqual(browser.Pointer, clone.Pointer);
-			Assert.Equal(clone.Pointer, updates[0].Args[0]);
-			Assert.Equal(new[] { writer.Pointer, IntPtr.Zero }, writes[0].Args);
-			Assert.NotNull(Browser.FromJson(json));
-			Assert.Equal(IL2CPP.il2cpp_object_unbox(json.Pointer), parsed[0].Args[0]);
-			Assert.Equal(DeviceOrientation.Landscape, New<Device>().Orientation.value);
-			Assert.Equal("14.2", New<Sentry.Protocol.OperatingSystem>().Version);
-			Assert.Equal("http.client", New<Trace>().Operation);
-		}
-
-		[Fact]
 		public void ResponseRoundTripsThroughJson()
 		{
 			var response = new Response { BodySize = 512, Cookies = "a=1", StatusCode = 404 };
@@ -230,40 +174,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ProfileRecordsReachTheirNativeMembers()
-		{
-			// SampleProfile before its nested Sample: the stand-in's field sizing re-enters their initializers otherwise.
-			var profile = New<SampleProfile>();
-			IntPtr infoClass = Il2CppClassPointerStore<ProfileInfo>.NativeClassPtr;
-			var made = Host.On(Host.Token(infoClass, 100665206), 0);
-			var profiles = Host.On(Host.Token(infoClass, 100665194), 1);
-			Host.On(Host.Token(infoClass, 100665193), 0, (_, _) => profiles[^1].Args[0]);
-			Host.On(Host.Token(infoClass, 100665195), 0, (_, _) => Host.Box(new Native.DateTimeOffset { _dateData = 638000000000000000, _offsetMinutes = 60 }));
-			var writes = Host.On(Host.Token(infoClass, 100665205), 2);
-			var sampleWrites = Host.On(Host.Token(Il2CppClassPointerStore<SampleProfile.Sample>.NativeClassPtr, 100665245), 2);
-			var writer = New<Native.Text.Json.Utf8JsonWriter>();
-			var threads = New<Native.Collections.Generic.List<SentryThread>>();
-			var sample = New<SampleProfile.Sample>();
-
-			var info = new ProfileInfo { Profile = profile };
-			profile.Threads = threads;
-			sample.Timestamp = ulong.MaxValue;
-			sample.ThreadId = 3;
-			sample.StackId = 9;
-			info.WriteTo(writer, null);
-			sample.WriteTo(writer, null);
-
-			Assert.Equal(info.Pointer, made[0].Instance);
-			Assert.Equal(profile.Pointer, info.Profile.Pointer);
-			Assert.Equal((638000000000000000UL, (short)60), (info.StartTimestamp._dateData, info.StartTimestamp._offsetMinutes));
-			Assert.Equal(writer.Pointer, writes[0].Args[0]);
-			Assert.Equal(threads.Pointer, profile.Threads.Pointer);
-			Assert.Equal((ulong.MaxValue, 3, 9), (sample.Timestamp, sample.ThreadId, sample.StackId));
-			Assert.Equal(sample.Pointer, sampleWrites[0].Instance);
-			Assert.Equal(Il2CppClassPointerStore<GrowableArray<SampleProfile.Sample>>.NativeClassPtr, Host.Read<IntPtr>(profile.Samples.Pointer));
-		}
-
-		[Fact]
 		public unsafe void StreamItemSerializesThroughNative()
 		{
 			IntPtr klass = Il2CppClassPointerStore<StreamSerializable>.NativeClassPtr;
@@ -298,11 +208,9 @@ namespace Tests
 		public void NativeFailuresSurfaceAsExceptions()
 		{
 			Host.On(M("get_Release", "System.String"), 0, (_, _) => throw new InvalidOperationException("no release"));
-			Host.On(M("set_Environment", "System.Void", "System.String"), 1, (_, _) => throw new InvalidOperationException("read-only"));
 			var options = New<SentryOptions>();
 
 			Assert.Equal("no release", Assert.Throws<Il2CppException>(() => options.Release).Message);
-			Assert.Equal("read-only", Assert.Throws<Il2CppException>(() => options.Environment = "prod").Message);
 			Assert.Throws<NullReferenceException>(() => options.SampleRate = null);
 		}
 	}

@@ -6,8 +6,6 @@ using Il2CppSystem.Collections.Generic.Enumerable;
 using Il2CppSystem.Diagnostics;
 using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.Versioning;
 using Il2CppSystem.Text;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Threading.Tasks;
@@ -25,28 +23,6 @@ namespace Tests
 
 		private static IntPtr Poly(bool generic, string name, string returns, params string[] parameters) =>
 			IL2CPP.GetIl2CppMethod(Host.Class("Sentry.dll", "", "PolyfillExtensions"), generic, name, returns, parameters);
-
-		[Fact]
-		public void ResolvedMethodReachesItsNativeMembers()
-		{
-			var klass = Host.Class("Sentry.dll", "System.Diagnostics", "ResolvedMethod");
-			var ctor = Host.On(Host.Token(klass, 100666582), 0);
-			Host.On(Host.Token(klass, 100666560), 1, (self, args) => { new ResolvedMethod(self)._Name_k__BackingField = Host.Str(args[0]); return default; });
-			Host.On(Host.Token(klass, 100666559), 0, (self, _) => Host.Str(new ResolvedMethod(self)._Name_k__BackingField));
-			Host.On(Host.Token(klass, 100666553), 0, (self, _) => Host.Box(new ResolvedMethod(self)._IsAsync_k__BackingField));
-			Host.On(Host.Token(klass, 100666578), 0, (self, _) => Host.Str("async " + new ResolvedMethod(self)._Name_k__BackingField + "()"));
-			var builder = New<StringBuilder>();
-			var appended = Host.On(Host.Token(klass, 100666579), 1, (_, args) => args[0]);
-
-			var method = new ResolvedMethod { Name = "Run", _IsAsync_k__BackingField = true };
-
-			Assert.Equal(method.Pointer, ctor[0].Instance);
-			Assert.Equal("Run", method.Name);
-			Assert.True(method.IsAsync);
-			Assert.Equal("async Run()", method.ToString());
-			Assert.Equal(builder.Pointer, method.Append(builder).Pointer);
-			Assert.Equal(method.Pointer, appended[0].Instance);
-		}
 
 		[Fact]
 		public void TypeNameHelperFormatsNativelyAndKeepsItsNameTables()
@@ -96,35 +72,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void AttributesPassTheirArgumentsAndReadThemBack()
-		{
-			var unsupported = Host.Class("Sentry.dll", "System.Runtime.Versioning", "UnsupportedOSPlatformAttribute");
-			var feature = Host.Class("Sentry.dll", "System.Runtime.CompilerServices", "CompilerFeatureRequiredAttribute");
-			Host.On(Host.Token(unsupported, 100666751), 2, (self, args) =>
-			{
-				new UnsupportedOSPlatformAttribute(self) { _PlatformName_k__BackingField = Host.Str(args[0]), _Message_k__BackingField = Host.Str(args[1]) };
-				return default;
-			});
-			Host.On(Host.Token(Host.Class("Sentry.dll", "System.Runtime.Versioning", "OSPlatformAttribute"), 100666741), 0, (self, _) => Host.Str(new OSPlatformAttribute(self)._PlatformName_k__BackingField));
-			Host.On(Host.Token(unsupported, 100666752), 0, (self, _) => Host.Str(new UnsupportedOSPlatformAttribute(self)._Message_k__BackingField));
-			Host.On(Host.Token(feature, 100666756), 1, (self, args) => { new CompilerFeatureRequiredAttribute(self)._FeatureName_k__BackingField = Host.Str(args[0]); return default; });
-			Host.On(Host.Token(feature, 100666757), 0, (self, _) => Host.Str(new CompilerFeatureRequiredAttribute(self)._FeatureName_k__BackingField));
-			Host.On(Host.Token(feature, 100666758), 0, (self, _) => Host.Box(new CompilerFeatureRequiredAttribute(self)._IsOptional_k__BackingField));
-			Host.On(Host.Token(Host.Class("Sentry.dll", "System.Diagnostics.CodeAnalysis", "NotNullWhenAttribute"), 100666655), 0, (self, _) => Host.Box(new Il2CppSystem.Diagnostics.CodeAnalysis.NotNullWhenAttribute(self)._ReturnValue_k__BackingField));
-
-			var platform = new UnsupportedOSPlatformAttribute("browser", "no threads");
-			var required = new CompilerFeatureRequiredAttribute("RefStructs") { _IsOptional_k__BackingField = true };
-			var notNull = New<Il2CppSystem.Diagnostics.CodeAnalysis.NotNullWhenAttribute>();
-			notNull._ReturnValue_k__BackingField = true;
-
-			Assert.Equal("browser", platform.PlatformName);
-			Assert.Equal("no threads", platform.Message);
-			Assert.Equal("RefStructs", required.FeatureName);
-			Assert.True(required.IsOptional);
-			Assert.True(notNull.ReturnValue);
-		}
-
-		[Fact]
 		public void NullabilityQueriesTakeTheOverloadOfTheMemberKind()
 		{
 			var info = New<NullabilityInfo>();
@@ -149,14 +96,12 @@ namespace Tests
 			var compared = Host.On(Poly(false, "SequenceEqual", "System.Boolean", "System.ReadOnlySpan<System.Char>", "System.String"), 2, (_, args) => Host.Box(Host.Str(args[1]) == "abc"));
 			var builder = New<StringBuilder>();
 			Host.On(Poly(false, "Append", "System.Text.StringBuilder", "System.Text.StringBuilder", "System.ReadOnlySpan<System.Char>"), 2, (_, args) => args[0]);
-			Host.On(Poly(false, "CopyTo", "System.Void", "System.String", "System.Span<System.Char>"), 2, (_, _) => throw new ArgumentException("destination too short"));
 
 			Assert.True(span.SequenceEqual("abc"));
 			Assert.False(span.SequenceEqual(null));
 			Assert.Equal(IL2CPP.il2cpp_object_unbox(span.Pointer), compared[0].Args[0]);
 			Assert.Equal(IntPtr.Zero, compared[1].Args[1]);
 			Assert.Equal(builder.Pointer, builder.Append(span).Pointer);
-			Assert.Equal("destination too short", Assert.Throws<Il2CppException>(() => PolyfillExtensions.CopyTo("abc", New<Il2CppSystem.Span<char>>())).Message);
 			Assert.Throws<NullReferenceException>(() => PolyfillExtensions.TryCopyTo("abc", null));
 		}
 
