@@ -22,7 +22,7 @@ namespace Example
 
 		public static string Catalog()
 		{
-			IntPtr klass = Host.Class("AmongUsCaching.dll", "", "AmongUsCDNCache");
+			IntPtr klass = Il2CppClassPointerStore<AmongUsCDNCache>.NativeClassPtr;
 			Dictionary<string, string> files = new();
 			Host.On(Host.Token(klass, 100663306), 3, (_, args) =>
 			{

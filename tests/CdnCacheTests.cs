@@ -11,7 +11,7 @@ namespace Tests
 {
 	public class CdnCacheTests
 	{
-		private static readonly IntPtr Klass = Host.Class("AmongUsCaching.dll", "", "AmongUsCDNCache");
+		private static readonly IntPtr Klass = Il2CppClassPointerStore<AmongUsCDNCache>.NativeClassPtr;
 
 		[Fact]
 		public unsafe void CatalogCallsPassTheirArgumentsAndReturnTheNativeResult()
@@ -78,7 +78,7 @@ namespace Tests
 		[Fact]
 		public void MonoScriptDataFieldsReadTheNativeStruct()
 		{
-			var owner = Host.Class("AmongUsCaching.dll", "", "UnitySourceGeneratedAssemblyMonoScriptTypes_v1");
+			var owner = Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr;
 			var data = new UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData { TotalTypes = 7 };
 			Host.On(Host.Token(owner, 100663314), 0, (_, _) => data.Pointer);
 

@@ -188,8 +188,8 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TYdipyekyFqTFuESFVXvBDFuJSdD_Protected_get_encotVnpPeJXsxfLeEaGCyOYdiHy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr ptr = intPtr;
-			// InputSourceKind is a native class, fetched as a pooled object wrapper, so a zero return
-			// maps to null.
+			// InputSourceKind is fetched as a pooled object wrapper, so a zero return maps to null
+			// rather than to a default enum value.
 			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<InputSourceKind>(ptr) : null;
 		}
 	}

@@ -34,8 +34,6 @@ namespace Il2CppInterop.Runtime.Runtime
 
 		internal sealed class NativeField
 		{
-			public NativeClass Class;
-			public string Name;
 			public int Offset, Size;
 			public bool IsReference;
 			public IntPtr StaticStorage;
@@ -259,7 +257,7 @@ namespace Il2CppInterop.Runtime.Runtime
 				if (klass.Fields.TryGetValue(name, out IntPtr raced))
 					return raced;
 				int slot = size <= 0 ? 16 : (size + 7) & ~7;
-				NativeField field = new() { Class = klass, Name = name, Size = size <= 0 ? IntPtr.Size : size, IsReference = size <= 0, Offset = klass.InstanceSize, StaticStorage = Alloc(slot) };
+				NativeField field = new() { Size = size <= 0 ? IntPtr.Size : size, IsReference = size <= 0, Offset = klass.InstanceSize, StaticStorage = Alloc(slot) };
 				klass.InstanceSize += slot;
 				IntPtr handle = Alloc(16);
 				FieldsByHandle[handle] = field;

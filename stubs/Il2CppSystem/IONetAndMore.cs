@@ -65,10 +65,6 @@ namespace Il2CppSystem.IO.Compression
 {
 	public enum CompressionLevel
 	{
-		Optimal,
-		Fastest,
-		NoCompression,
-		SmallestSize
 	}
 }
 
@@ -90,11 +86,6 @@ namespace Il2CppSystem.Net
 	[Flags]
 	public enum DecompressionMethods
 	{
-		None = 0,
-		GZip = 1,
-		Deflate = 2,
-		Brotli = 4,
-		All = -1
 	}
 
 	public enum HttpStatusCode

@@ -1,5 +1,5 @@
-// Stand-in for the base library's wrappers of System.Object, System.ValueType and the delegate
-// types (Il2CppSystem.*), over the stand-in runtime: members forward to native methods looked up
+// Stand-in for the base library's wrappers of System.Object and System.ValueType
+// (Il2CppSystem.*), over the stand-in runtime: members forward to native methods looked up
 // by name, as the real wrappers do by token.
 using System;
 using Il2CppInterop.Runtime;

@@ -54,20 +54,15 @@ namespace Il2CppSystem.Text.Json
 {
 	public sealed class JsonElement : ValueType
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_GetRawText;
-
 		static JsonElement()
 		{
 			Il2CppClassPointerStore<JsonElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Text.Json.dll", "System.Text.Json", "JsonElement");
-			NativeMethodInfoPtr_GetRawText = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonElement>.NativeClassPtr, false, "GetRawText", "System.String");
 		}
 
 		public JsonElement(IntPtr pointer)
 			: base(pointer)
 		{
 		}
-
-		public string GetRawText() => IL2CPP.Il2CppStringToManaged(NativeCall(NativeMethodInfoPtr_GetRawText, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))));
 	}
 
 	public sealed class Utf8JsonReader : ValueType
@@ -134,16 +129,10 @@ namespace Il2CppSystem.Text.Json
 
 	public struct JsonDocumentOptions
 	{
-		private int _maxDepth;
-		private byte _commentHandling;
-		private bool _allowTrailingCommas;
 	}
 
 	public struct JsonWriterOptions
 	{
-		private IntPtr _encoder;
-		private int _optionsMask;
-		private int _maxDepth;
 	}
 
 	public class JsonSerializerOptions : Object

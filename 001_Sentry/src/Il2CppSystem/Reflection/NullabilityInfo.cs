@@ -26,7 +26,5 @@ public sealed class NullabilityInfo : Object
 /// </summary>
 public enum NullabilityState
 {
-    Unknown,
-    NotNull,
-    Nullable
+    Nullable = 2
 }

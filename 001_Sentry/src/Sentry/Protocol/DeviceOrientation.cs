@@ -5,6 +5,4 @@ namespace Sentry.Protocol;
 /// </summary>
 public enum DeviceOrientation
 {
-	Portrait,
-	Landscape
 }

@@ -39,21 +39,6 @@ public static class HttpClientExtensions
 
 		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
-		static _ReadAsJsonAsync_d__0()
-		{
-			Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "HttpClientExtensions"), "<ReadAsJsonAsync>d__0");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr);
-			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "<>1__state");
-			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "<>t__builder");
-			NativeFieldInfoPtr_content = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "content");
-			NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "cancellationToken");
-			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "<>u__1");
-			NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "<>7__wrap1");
-			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, "<>u__2");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, false, "MoveNext", "System.Void");
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ReadAsJsonAsync_d__0>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
-		}
-
 		public unsafe int __1__state
 		{
 			get
