@@ -140,7 +140,12 @@ namespace Tests
 		{
 			var k = Klass("Sentry.Internal", "MainExceptionProcessor");
 			var made = Host.On(Host.Token(k, 100665725), 2);
-			var processed = Host.On(Host.Token(k, 100665726), 2);
+			var events = new SentryModelTests.NativeJson().Model<SentryEvent>();
+			var processed = Host.On(Host.Token(k, 100665726), 2, (_, a) =>
+			{
+				events[a[1]] = events[a[1]][..^1] + ",\"sentry_exception\":{\"values\":[{\"mechanism\":{\"handled\":false}}]}}";
+				return default;
+			});
 			var list = New<Il2CppSystem.Collections.Generic.IReadOnlyList<Sentry.Protocol.SentryException>>();
 			Host.On(Host.Token(k, 100665727), 1, (_, _) => list);
 			var walked = Host.On(Host.Token(k, 100665729), 4);
@@ -149,13 +154,16 @@ namespace Tests
 			var parentId = new Il2CppSystem.Nullable<int>(New<Il2CppSystem.Nullable<int>>());
 
 			var processor = new MainExceptionProcessor(null, accessor);
-			processor.Process(exception, null);
+			var evt = new SentryEvent { Release = "app@1.0" };
+			processor.Process(exception, evt);
 			var exceptions = processor.CreateSentryExceptions(exception);
 			var none = processor.WalkExceptions(exception, null, parentId, "inner");
 			MainExceptionProcessor.ExceptionDataTagKey = "sentry:tag:";
 
 			Assert.Equal(new[] { IntPtr.Zero, accessor.Pointer }, made[0].Args);
 			Assert.Equal(exception.Pointer, processed[0].Args[0]);
+			Assert.False(Assert.Single(evt.SentryExceptions).Mechanism.Handled);
+			Assert.Equal("app@1.0", evt.Release);
 			Assert.Equal(list, exceptions.Pointer);
 			Assert.Null(none);
 			Assert.Equal(IL2CPP.il2cpp_object_unbox(parentId.Pointer), walked[0].Args[2]);

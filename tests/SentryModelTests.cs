@@ -39,7 +39,7 @@ namespace Tests
 
 		/// <summary>Plays the native JSON types the bridge reaches: a native writer's output lands in
 		/// its memory stream, and a parsed native document keeps its text for its root element.</summary>
-		private sealed class NativeJson
+		internal sealed class NativeJson
 		{
 			private readonly Dictionary<IntPtr, string> texts = new();
 			private readonly Dictionary<IntPtr, IntPtr> streams = new();

@@ -25,6 +25,7 @@ public class ISentryEventExceptionProcessor : Il2CppObjectBase
         *(IntPtr*) ((IntPtr) ret + 1 * sizeof(IntPtr)) = sentryEvent.ToNativeObject();
         var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Process_Public_Abstract_Virtual_New_Void_Exception_SentryEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ret, out var exception1);
         Il2CppException.RaiseExceptionIfNecessary(exception1);
+        sentryEvent?.ReadNative(SentryEvent.FromJson, *(IntPtr*) ((IntPtr) ret + 1 * sizeof(IntPtr)));
     }
 
     public ISentryEventExceptionProcessor(IntPtr pointer) : base(pointer)

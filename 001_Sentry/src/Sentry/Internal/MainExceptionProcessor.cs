@@ -63,6 +63,7 @@ public class MainExceptionProcessor : Il2CppSystem.Object
         // is not reached by native callers that go through it.
         var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Process_Public_Virtual_Final_New_Void_Exception_SentryEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var __exception);
         if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
+        sentryEvent?.ReadNative(SentryEvent.FromJson, *(__args + 1));
     }
 
     [CallerCount(0)]
@@ -123,6 +124,7 @@ public class MainExceptionProcessor : Il2CppSystem.Object
         // instance here would be ignored or misread.
         var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveExceptionDataToEvent_Private_Static_Void_SentryEvent_IEnumerable_1_SentryException_0, IntPtr.Zero, (void**) __args, out var __exception);
         if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
+        sentryEvent?.ReadNative(SentryEvent.FromJson, *__args);
     }
 
     /// <summary>
