@@ -54,7 +54,7 @@ public sealed class Breadcrumb : IJsonSerializable, ISentryJsonSerializable
     /// <summary>
     /// A breadcrumb that native code hands over, with the native breadcrumb's content.
     /// </summary>
-    public Breadcrumb(IntPtr pointer) : base(pointer) => this.ReadNative(FromJson);
+    public Breadcrumb(IntPtr pointer) : base(pointer) => this.ReadNative(FromJson, pointer);
 
     internal Breadcrumb(
         DateTimeOffset? timestamp,

@@ -59,7 +59,7 @@ public sealed class SentryEvent : IWritableJsonSerializable, ISentryJsonSerializ
     /// <summary>
     /// An event that native code hands over, with the native event's content.
     /// </summary>
-    public SentryEvent(IntPtr pointer) : base(pointer) => this.ReadNative(FromJson);
+    public SentryEvent(IntPtr pointer) : base(pointer) => this.ReadNative(FromJson, pointer);
 
     /// <summary>
     /// Initializes a new instance of the <see cref="SentryEvent" /> class with an <see cref="Exception" />,

@@ -22,7 +22,7 @@ public sealed class DebugMeta : Il2CppObjectBase, ISentryJsonSerializable
 	}
 
 	public DebugMeta(IntPtr pointer)
-		: base(pointer) => this.ReadNative(FromJson);
+		: base(pointer) => this.ReadNative(FromJson, pointer);
 
 	public DebugMeta(List<DebugImage>? images)
 		: base(IntPtr.Zero)

@@ -181,13 +181,13 @@ public static class JsonExtensions
     }
 
     /// <summary>
-    /// The other way, for the pointer constructors of the managed model objects: the native
-    /// object's JSON, read by the managed FromJson, gives the new object its content. A managed
-    /// object handed to native code reads back the native object it was handed over as.
+    /// The other way: the native object's JSON, read by the managed FromJson, gives the target its
+    /// content. The pointer constructors of the managed model objects read their own native object;
+    /// a managed object handed to native code reads back the one it was handed over as.
     /// </summary>
-    public static void ReadNative<T>(this T target, Func<JsonElement, T?> fromJson, IntPtr native = default) where T : Il2CppObjectBase
+    public static void ReadNative<T>(this T target, Func<JsonElement, T?> fromJson, IntPtr native) where T : Il2CppObjectBase
     {
-        using var document = JsonDocument.Parse(NativeJson(native == IntPtr.Zero ? target : new Il2CppObjectBase(native), null));
+        using var document = JsonDocument.Parse(NativeJson(new Il2CppObjectBase(native), null));
         var content = fromJson(document.RootElement);
         foreach (var field in typeof(T).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
         {
