@@ -3,6 +3,7 @@ using System.Text.Json;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Sentry.Extensibility;
+using Sentry.Internal.Extensions;
 
 namespace Sentry;
 
@@ -26,17 +27,7 @@ public sealed class DebugImage : Il2CppObjectBase, ISentryJsonSerializable
 
 	private JsonElement? _json;
 
-	public void WriteTo(Utf8JsonWriter writer, IDiagnosticLogger? logger)
-	{
-		if (_json is { } json)
-		{
-			json.WriteTo(writer);
-			return;
-		}
-
-		writer.WriteStartObject();
-		writer.WriteEndObject();
-	}
+	public void WriteTo(Utf8JsonWriter writer, IDiagnosticLogger? logger) => writer.WriteKeptJson(_json);
 
 	public static DebugImage FromJson(JsonElement json) => new() { _json = json.Clone() };
 }

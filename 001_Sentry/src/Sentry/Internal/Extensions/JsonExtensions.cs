@@ -130,6 +130,21 @@ public static class JsonExtensions
     }
 
     /// <summary>
+    /// A record that keeps the JSON it was read from writes it back; with nothing read, an empty object.
+    /// </summary>
+    public static void WriteKeptJson(this Utf8JsonWriter writer, JsonElement? json)
+    {
+        if (json is { } kept)
+        {
+            kept.WriteTo(writer);
+            return;
+        }
+
+        writer.WriteStartObject();
+        writer.WriteEndObject();
+    }
+
+    /// <summary>
     /// A managed model object writes itself; a native one writes through its native WriteTo into a
     /// native writer over a native memory stream, whose UTF-8 output is copied in as it is.
     /// </summary>
