@@ -136,12 +136,12 @@ namespace Tests
 		[Fact]
 		public void ResponseRoundTripsThroughJson()
 		{
-			var response = new Response { BodySize = 512, Cookies = "a=1", StatusCode = 404 };
+			var response = new Response { BodySize = 512, Cookies = "a=1", Data = "body", StatusCode = 404 };
 			response.Headers["Content-Type"] = "text/plain";
 
 			var copy = Response.FromJson(JsonDocument.Parse(Write(response)).RootElement);
 
-			Assert.Equal("{\"headers\":{\"Content-Type\":\"text/plain\"},\"cookies\":\"a=1\",\"body_size\":512,\"status_code\":404}", Write(response));
+			Assert.Equal("{\"headers\":{\"Content-Type\":\"text/plain\"},\"cookies\":\"a=1\",\"body_size\":512,\"data\":\"body\",\"status_code\":404}", Write(response));
 			Assert.Equal((512L, "a=1", (short)404), (copy.BodySize, copy.Cookies, copy.StatusCode));
 			Assert.Equal(response.Headers, copy.Headers);
 		}

@@ -141,6 +141,8 @@ namespace Sentry.Protocol
                 writer.WriteNumber("body_size", BodySize.GetValueOrDefault());
             }
 
+            writer.WriteDynamicIfNotNull("data", Data, logger);
+
             if (StatusCode != null)
             {
                 writer.WriteNumber("status_code", StatusCode.GetValueOrDefault());

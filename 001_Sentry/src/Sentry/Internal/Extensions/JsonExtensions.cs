@@ -230,6 +230,15 @@ public static class JsonExtensions
         }
     }
 
+    public static void WriteDynamicIfNotNull(this Utf8JsonWriter writer, string propertyName, object? value, IDiagnosticLogger? logger)
+    {
+        if (value is not null)
+        {
+            writer.WritePropertyName(propertyName);
+            writer.WriteDynamicValue(value, logger);
+        }
+    }
+
     /// <summary>
     /// A null list is left out; an empty one is written as [].
     /// </summary>
