@@ -113,6 +113,8 @@ namespace Tests
 			Assert.Equal("clicked", back.Breadcrumbs.Single().Message);
 			Assert.False(back.SentryExceptions.Single().Mechanism.Handled);
 			Assert.Contains("\"user\":{\"id\":\"42\"}", written);
+			Assert.Contains("\"level\":\"warning\",\"release\"", written);
+			Assert.Contains("\"exception\":{\"values\":[", written);
 		}
 
 		[Fact]
@@ -160,7 +162,7 @@ namespace Tests
 		[Fact]
 		public void ThreadsAndDebugImagesReadFromJsonAreWrittenBack()
 		{
-			const string threads = "\"sentry_threads\":{\"values\":[{\"id\":7,\"name\":\"render\"}]}", images = "\"debug_meta\":{\"images\":[{\"type\":\"pe\",\"code_file\":\"game.dll\"}]}";
+			const string threads = "\"threads\":{\"values\":[{\"id\":7,\"name\":\"render\"}]}", images = "\"debug_meta\":{\"images\":[{\"type\":\"pe\",\"code_file\":\"game.dll\"}]}";
 
 			var written = Json(w => SentryEvent.FromJson(JsonDocument.Parse("{" + threads + "," + images + "}").RootElement).WriteTo(w, null));
 

@@ -532,9 +532,9 @@ public sealed class SentryEvent : IWritableJsonSerializable, ISentryJsonSerializ
         // skipped when null or whitespace.
         writer.WriteString("platform", Platform);
 
-        // The enum name is written as-is. FromJson parses it back without regard to case, so the
+        // The enum name is written in lowercase. FromJson parses it back without regard to case, so the
         // round trip holds.
-        writer.WriteStringIfNotWhiteSpace("level", Level?.ToString());
+        writer.WriteStringIfNotWhiteSpace("level", Level?.ToString().ToLowerInvariant());
         writer.WriteStringIfNotWhiteSpace("release", Release);
         writer.WriteStringIfNotWhiteSpace("dist", Distribution);
         writer.WriteStringIfNotWhiteSpace("environment", Environment);
@@ -561,10 +561,10 @@ public sealed class SentryEvent : IWritableJsonSerializable, ISentryJsonSerializ
 
         writer.WriteSerializableIfNotNull("debug_meta", _debugMeta, logger);
         writer.WriteSerializableIfNotNull("sdk", Sdk, logger);
-        // The exception and thread wrappers are written under "sentry_exception" and
-        // "sentry_threads". FromJson reads a "values" array from each of them.
-        writer.WriteSerializableIfNotNull("sentry_exception", SentryExceptionValues, logger);
-        writer.WriteSerializableIfNotNull("sentry_threads", SentryThreadValues, logger);
+        // The exception and thread wrappers are written under "exception" and
+        // "threads". FromJson reads a "values" array from each of them.
+        writer.WriteSerializableIfNotNull("exception", SentryExceptionValues, logger);
+        writer.WriteSerializableIfNotNull("threads", SentryThreadValues, logger);
         writer.WriteDictionary("modules", _modules, static (w, v) => w.WriteStringValue(v));
 
         writer.WriteEndObject();
@@ -587,13 +587,13 @@ public sealed class SentryEvent : IWritableJsonSerializable, ISentryJsonSerializ
             // When "event_id" is missing, the constructor generates a new id.
             var eventId = json.GetPropertyOrNull("event_id")?.Pipe(SentryId.FromJson);
             var platform = json.GetPropertyOrNull("platform")?.GetString();
-            // A "sentry_exception" object without a "values" array leaves SentryExceptions null
+            // An "exception" object without a "values" array leaves SentryExceptions null
             // rather than empty.
-            var exceptionValues = json.GetPropertyOrNull("sentry_exception")?.GetPropertyOrNull("values")?.EnumerateArray()
+            var exceptionValues = (json.GetPropertyOrNull("exception") ?? json.GetPropertyOrNull("sentry_exception"))?.GetPropertyOrNull("values")?.EnumerateArray()
                 .Select(SentryException.FromJson)
                 .ToList()
                 .Pipe(v => new SentryValues<SentryException>(v));
-            var threadValues = json.GetPropertyOrNull("sentry_threads")?.GetPropertyOrNull("values")?.EnumerateArray()
+            var threadValues = (json.GetPropertyOrNull("threads") ?? json.GetPropertyOrNull("sentry_threads"))?.GetPropertyOrNull("values")?.EnumerateArray()
                 .Select(SentryThread.FromJson)
                 .ToList()
                 .Pipe(v => new SentryValues<SentryThread>(v));
