@@ -149,6 +149,8 @@ namespace Tests
 			var crumbJson = Json(w => crumb.WriteTo(w, null));
 			var crumbBack = Breadcrumb.FromJson(JsonDocument.Parse(crumbJson).RootElement);
 			var frameJson = Json(w => frame.WriteTo(w, null));
+			var made = new SentryStackFrame();
+			made.PreContext.Add("b");
 
 			Assert.Contains("\"level\":\"critical\"", crumbJson);
 			Assert.Equal((crumb.Timestamp, crumb.Message, crumb.Type, crumb.Category, crumb.Level), (crumbBack.Timestamp, crumbBack.Message, crumbBack.Type, crumbBack.Category, crumbBack.Level));
@@ -157,6 +159,7 @@ namespace Tests
 			Assert.Equal("1", frame.Vars["x"]);
 			Assert.Equal(new[] { 1, 2 }, frame.FramesOmitted);
 			Assert.Equal(4096, frame.ImageAddress);
+			Assert.Contains("\"pre_context\":[\"b\"]", Json(w => made.WriteTo(w, null)));
 		}
 
 		[Fact]

@@ -28,8 +28,8 @@ namespace Sentry
         }
 
         /// <summary>
-        /// The setters are private, so these lists are filled only by FromJson; callers see them
-        /// through the read-only-typed properties below.
+        /// The setters are private; these lists are filled by FromJson or created on first access
+        /// through the properties below.
         /// </summary>
         internal List<string>? InternalPreContext { get; private set; }
         internal List<string>? InternalPostContext { get; private set; }
@@ -74,13 +74,13 @@ namespace Sentry
         /// These expose the same list instances, so callers that mutate them change the frame
         /// directly.
         /// </summary>
-        public IList<string>? PreContext => InternalPreContext;
-        public IList<string>? PostContext => InternalPostContext;
+        public IList<string>? PreContext => InternalPreContext ??= new List<string>();
+        public IList<string>? PostContext => InternalPostContext ??= new List<string>();
 
         public bool? InApp { get; set; }
 
-        public IDictionary<string, string>? Vars => InternalVars;
-        public IList<int>? FramesOmitted => InternalFramesOmitted;
+        public IDictionary<string, string>? Vars => InternalVars ??= new Dictionary<string, string>();
+        public IList<int>? FramesOmitted => InternalFramesOmitted ??= new List<int>();
 
         /// <summary>
         /// Package of the symbol.
