@@ -113,6 +113,8 @@ namespace Tests
 			Assert.Equal("clicked", back.Breadcrumbs.Single().Message);
 			Assert.False(back.SentryExceptions.Single().Mechanism.Handled);
 			Assert.Contains("\"user\":{\"id\":\"42\"}", written);
+			Assert.Contains("\"level\":\"warning\",\"release\"", written);
+			Assert.Contains("\"exception\":{\"values\":[", written);
 		}
 
 		[Fact]
@@ -147,6 +149,8 @@ namespace Tests
 			var crumbJson = Json(w => crumb.WriteTo(w, null));
 			var crumbBack = Breadcrumb.FromJson(JsonDocument.Parse(crumbJson).RootElement);
 			var frameJson = Json(w => frame.WriteTo(w, null));
+			var made = new SentryStackFrame();
+			made.PreContext.Add("b");
 
 			Assert.Contains("\"level\":\"critical\"", crumbJson);
 			Assert.Equal((crumb.Timestamp, crumb.Message, crumb.Type, crumb.Category, crumb.Level), (crumbBack.Timestamp, crumbBack.Message, crumbBack.Type, crumbBack.Category, crumbBack.Level));
@@ -155,12 +159,13 @@ namespace Tests
 			Assert.Equal("1", frame.Vars["x"]);
 			Assert.Equal(new[] { 1, 2 }, frame.FramesOmitted);
 			Assert.Equal(4096, frame.ImageAddress);
+			Assert.Contains("\"pre_context\":[\"b\"]", Json(w => made.WriteTo(w, null)));
 		}
 
 		[Fact]
 		public void ThreadsAndDebugImagesReadFromJsonAreWrittenBack()
 		{
-			const string threads = "\"sentry_threads\":{\"values\":[{\"id\":7,\"name\":\"render\"}]}", images = "\"debug_meta\":{\"images\":[{\"type\":\"pe\",\"code_file\":\"game.dll\"}]}";
+			const string threads = "\"threads\":{\"values\":[{\"id\":7,\"name\":\"render\"}]}", images = "\"debug_meta\":{\"images\":[{\"type\":\"pe\",\"code_file\":\"game.dll\"}]}";
 
 			var written = Json(w => SentryEvent.FromJson(JsonDocument.Parse("{" + threads + "," + images + "}").RootElement).WriteTo(w, null));
 
