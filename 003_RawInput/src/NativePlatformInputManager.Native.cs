@@ -1,4 +1,4 @@
-// NativePlatformInputManager's native plumbing (its members are in NativePlatformInputManager.2.cs): its
+// NativePlatformInputManager's native plumbing (its members are in NativePlatformInputManager.Wrappers.cs): its
 // class, the handles its members use (no file gives their tokens, so they are found by name) and its
 // nested entry class.
 using System;

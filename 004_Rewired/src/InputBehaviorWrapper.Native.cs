@@ -1,4 +1,4 @@
-// InputBehaviorWrapper's native plumbing (Rewired_Core_d5be5_1.g.cs holds its members): the classes,
+// InputBehaviorWrapper's native plumbing (InputBehaviorWrapper.cs holds its members): the classes,
 // the field handle that BehaviorHolder.Behavior uses, and the pointer constructors.
 using System;
 using Il2CppInterop.Runtime;

@@ -1,5 +1,5 @@
 // Controller's own piece: its native class, the nested element classes that Axis2D and Hat build on,
-// and the handles that Axis2D's static constructor (Rewired.Core_Agg.cs) assigns.
+// and the handles that Axis2D's static constructor (Controller.Axis2DAndHat.cs) assigns.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
