@@ -112,10 +112,8 @@ public abstract class ExceptionHelper : Il2CppSystem.Object
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)pair));
 			IntPtr exc;
-			IntPtr methodInfoPtr__GetErrorMessage_b__1_0_Internal_IEnumerable_1_Int32_KeyValuePair_2_String_List_1_Int32_ = NativeMethodInfoPtr__GetErrorMessage_b__1_0_Internal_IEnumerable_1_Int32_KeyValuePair_2_String_List_1_Int32_0;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr__GetErrorMessage_b__1_0_Internal_IEnumerable_1_Int32_KeyValuePair_2_String_List_1_Int32_, this.Pointer, (void**)args, out exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetErrorMessage_b__1_0_Internal_IEnumerable_1_Int32_KeyValuePair_2_String_List_1_Int32_0, this.Pointer, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = obj;
 			Il2CppSystem.Collections.Generic.IEnumerable<int> result;
 			// A zero native result becomes null, so callers must handle a missing sequence.
 			if (obj == IntPtr.Zero)
@@ -123,7 +121,7 @@ public abstract class ExceptionHelper : Il2CppSystem.Object
 				result = null;
 				return result;
 			}
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(intPtr);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(obj);
 			return result;
 		}
 

@@ -46,10 +46,9 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			IntPtr* parms = (IntPtr*)(void*)null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr;
 			// Null native results become null here; any other pointer is wrapped through the
 			// object pool.
-			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<PlatformInputManager>(ptr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<PlatformInputManager>(intPtr) : null;
 		}
 	}
 
@@ -64,8 +63,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			IntPtr* parms = (IntPtr*)(void*)null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr;
-			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<IInputSource>(ptr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IInputSource>(intPtr) : null;
 		}
 	}
 
@@ -119,10 +117,9 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IntPtr* parms = (IntPtr*)(void*)null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr ptr = intPtr;
 		// The update callback is a native delegate wrapper; null means the native manager supplied
 		// no callback.
-		return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Action<int, ControllerDataUpdater>>(ptr) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Action<int, ControllerDataUpdater>>(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -155,9 +152,8 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IntPtr* parms = (IntPtr*)(void*)null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr ptr = intPtr;
 		// Null when the native manager has no unified mouse source.
-		return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<IUnifiedMouseSource>(ptr) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IUnifiedMouseSource>(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -168,9 +164,8 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IntPtr* parms = (IntPtr*)(void*)null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr ptr = intPtr;
 		// Null when the native manager has no unified keyboard source.
-		return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<IUnifiedKeyboardSource>(ptr) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IUnifiedKeyboardSource>(intPtr) : null;
 	}
 
 	public unsafe InputSourceKind ActiveContext
@@ -187,10 +182,9 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			// runs.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TYdipyekyFqTFuESFVXvBDFuJSdD_Protected_get_encotVnpPeJXsxfLeEaGCyOYdiHy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr;
 			// InputSourceKind is fetched as a pooled object wrapper, so a zero return maps to null
 			// rather than to a default enum value.
-			return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<InputSourceKind>(ptr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<InputSourceKind>(intPtr) : null;
 		}
 	}
 
@@ -239,9 +233,8 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		IntPtr* parms = (IntPtr*)(void*)null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gYTtiwdIOcerTYXymZgtbTcRnEGG_Private_IList_1_MIOJgYPafWOQIwfaIjCaCewaCqYab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr ptr = intPtr;
 		// The returned list wraps the native list; changes through it act on native memory.
-		return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<GamepadDevice>>(ptr) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<GamepadDevice>>(intPtr) : null;
 	}
 
 	[CallerCount(2)]

@@ -33,8 +33,7 @@ public abstract class AmongUsCDNCache : Il2CppSystem.Object
       // The native field holds an object reference, so the value copied out is a pointer; a zero
       // pointer is surfaced as null rather than wrapped.
       IL2CPP.il2cpp_field_static_get_value(AmongUsCDNCache.NativeFieldInfoPtr_platform, (void*) &fieldStaticValue);
-      IntPtr pointer = fieldStaticValue;
-      return pointer == IntPtr.Zero ? (IPlatformCDNCache) null : Il2CppObjectPool.Get<IPlatformCDNCache>(pointer);
+      return fieldStaticValue == IntPtr.Zero ? (IPlatformCDNCache) null : Il2CppObjectPool.Get<IPlatformCDNCache>(fieldStaticValue);
     }
     set
     {

@@ -89,11 +89,10 @@ public class IEventLike : Il2CppObjectBase
 			void* argPtrs = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Request_Public_Abstract_Virtual_New_get_Request_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A zero pointer maps to null. Otherwise the object pool returns a managed wrapper for
 			// the native Request, and writes through that wrapper change the native event's
 			// object.
-			return (intPtr == IntPtr.Zero) ? ((Request)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<Request>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? ((Request)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<Request>(intPtr);
 		}
 		[CallerCount(0)]
 		set
@@ -117,10 +116,9 @@ public class IEventLike : Il2CppObjectBase
 			void* argPtrs = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Contexts_Public_Abstract_Virtual_New_get_Contexts_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A zero pointer from native code becomes null, so callers must handle a missing
 			// Contexts.
-			return (intPtr == IntPtr.Zero) ? ((Contexts)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<Contexts>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? ((Contexts)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<Contexts>(intPtr);
 		}
 		[CallerCount(0)]
 		set
@@ -144,10 +142,9 @@ public class IEventLike : Il2CppObjectBase
 			void* argPtrs = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_User_Public_Abstract_Virtual_New_get_User_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A zero pointer becomes null; otherwise the pooled wrapper for the native User is
 			// returned.
-			return (intPtr == IntPtr.Zero) ? ((User)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<User>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? ((User)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<User>(intPtr);
 		}
 		[CallerCount(0)]
 		set
@@ -276,9 +273,8 @@ public class IEventLike : Il2CppObjectBase
 			void* argPtrs = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Sdk_Public_Abstract_Virtual_New_get_SdkVersion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A zero pointer becomes null; otherwise the pooled SdkVersion wrapper is returned.
-			return (intPtr == IntPtr.Zero) ? ((SdkVersion)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<SdkVersion>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? ((SdkVersion)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<SdkVersion>(intPtr);
 		}
 	}
 
@@ -296,10 +292,9 @@ public class IEventLike : Il2CppObjectBase
 			void* argPtrs = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Fingerprint_Public_Abstract_Virtual_New_get_IReadOnlyList_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A zero pointer becomes null, so an unset fingerprint reads as null rather than an
 			// empty list.
-			return (intPtr == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.IReadOnlyList<string>)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<string>>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.IReadOnlyList<string>)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<string>>(intPtr);
 		}
 		[CallerCount(0)]
 		set

@@ -29,11 +29,10 @@ namespace Sentry
 			// This must run before the return value is used. When the native side threw, intPtr2
 			// is meaningless, and this call turns the native exception into a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// A zero native pointer maps to null. Otherwise the object pool supplies the wrapper
 			// for that pointer. So a native null enumerable reaches the caller as null, not as an
 			// empty sequence.
-			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventProcessor>>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventProcessor>>(intPtr2);
 		}
 
 		[CallerCount(1)]
@@ -47,8 +46,7 @@ namespace Sentry
 			// native enumerable.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions.NativeMethodInfoPtr_GetAllTransactionProcessors_Public_Static_IEnumerable_1_ISentryTransactionProcessor_Scope_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryTransactionProcessor>>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryTransactionProcessor>>(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -61,8 +59,7 @@ namespace Sentry
 			// The same one-slot call, returning the scope's exception processors.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions.NativeMethodInfoPtr_GetAllExceptionProcessors_Public_Static_IEnumerable_1_ISentryEventExceptionProcessor_Scope_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventExceptionProcessor>>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventExceptionProcessor>>(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -191,10 +188,9 @@ namespace Sentry
 			// public, and it takes the same single-argument block as the getters above.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions.NativeMethodInfoPtr_LastCreatedSpan_Internal_Static_ISpan_Scope_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// Null comes back when the native call returns a zero pointer. Callers must handle
 			// that case.
-			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ISpan>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ISpan>(intPtr2);
 		}
 
 		/// <summary>
@@ -309,8 +305,7 @@ namespace Sentry
 					// il2cpp_field_static_get_value, and not through an offset. Zero means the
 					// field is still unset.
 					IL2CPP.il2cpp_field_static_get_value(ScopeExtensions.__c.NativeFieldInfoPtr___9, (void*)(&zero));
-					IntPtr intPtr = zero;
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ScopeExtensions.__c>(intPtr);
+					return (zero == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ScopeExtensions.__c>(zero);
 				}
 				set
 				{
@@ -329,8 +324,7 @@ namespace Sentry
 					// The cached delegate stays null until it has first been stored natively. A
 					// null result therefore means "not cached yet", not a failure.
 					IL2CPP.il2cpp_field_static_get_value(ScopeExtensions.__c.NativeFieldInfoPtr___9__14_0, (void*)(&zero));
-					IntPtr intPtr = zero;
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ISpan, bool>>(intPtr);
+					return (zero == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ISpan, bool>>(zero);
 				}
 				set
 				{
@@ -428,8 +422,7 @@ namespace Sentry
 					// a MoveNext call has returned true.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllEventProcessors_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryEventProcessor__get_Current_Private_Virtual_Final_New_get_ISentryEventProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.Extensibility.ISentryEventProcessor>(intPtr3);
+					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.Extensibility.ISentryEventProcessor>(intPtr2);
 				}
 			}
 
@@ -456,8 +449,7 @@ namespace Sentry
 					// Non-generic Current. It returns the same item boxed as Il2CppSystem.Object.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllEventProcessors_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 			}
 
@@ -471,8 +463,7 @@ namespace Sentry
 				// one. The state and initial thread id fields below are what it works from.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllEventProcessors_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryEventProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryEventProcessor>>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryEventProcessor>>(intPtr2);
 			}
 
 			[CallerCount(0)]
@@ -483,8 +474,7 @@ namespace Sentry
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllEventProcessors_d__0.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 			}
 
 			public _GetAllEventProcessors_d__0(IntPtr pointer) : base(pointer)
@@ -828,8 +818,7 @@ namespace Sentry
 					// returned true.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllExceptionProcessors_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryEventExceptionProcessor__get_Current_Private_Virtual_Final_New_get_ISentryEventExceptionProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.Extensibility.ISentryEventExceptionProcessor>(intPtr3);
+					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.Extensibility.ISentryEventExceptionProcessor>(intPtr2);
 				}
 			}
 
@@ -853,8 +842,7 @@ namespace Sentry
 					IntPtr intPtr;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllExceptionProcessors_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 			}
 
@@ -866,8 +854,7 @@ namespace Sentry
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllExceptionProcessors_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventExceptionProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryEventExceptionProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryEventExceptionProcessor>>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryEventExceptionProcessor>>(intPtr2);
 			}
 
 			[CallerCount(0)]
@@ -878,8 +865,7 @@ namespace Sentry
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllExceptionProcessors_d__2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 			}
 
 			public _GetAllExceptionProcessors_d__2(IntPtr pointer) : base(pointer)
@@ -1092,8 +1078,7 @@ namespace Sentry
 					// returned true.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllTransactionProcessors_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryTransactionProcessor__get_Current_Private_Virtual_Final_New_get_ISentryTransactionProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.Extensibility.ISentryTransactionProcessor>(intPtr3);
+					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.Extensibility.ISentryTransactionProcessor>(intPtr2);
 				}
 			}
 
@@ -1117,8 +1102,7 @@ namespace Sentry
 					IntPtr intPtr;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllTransactionProcessors_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 			}
 
@@ -1130,8 +1114,7 @@ namespace Sentry
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllTransactionProcessors_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryTransactionProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryTransactionProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryTransactionProcessor>>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryTransactionProcessor>>(intPtr2);
 			}
 
 			[CallerCount(0)]
@@ -1142,8 +1125,7 @@ namespace Sentry
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScopeExtensions._GetAllTransactionProcessors_d__1.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 			}
 
 			public _GetAllTransactionProcessors_d__1(IntPtr pointer) : base(pointer)

@@ -406,8 +406,7 @@ public partial class SentryOptions : Il2CppSystem.Object
                 // The static field is copied out into a local pointer-sized slot, because static
                 // fields have no instance address to dereference.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&a));
-                nint value = a;
-                return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<SentryOptions.__c>(value) : null;
+                return (a != IntPtr.Zero) ? Il2CppObjectPool.Get<SentryOptions.__c>(a) : null;
             }
             set
             {

@@ -29,10 +29,9 @@ public partial class SentryOptions : Il2CppSystem.Object
             // Any managed exception the native method raised comes back through exc and is
             // rethrown here, so the result below is read only after a call that did not throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = result;
             // A zero pointer maps to null. Any other pointer goes through the object pool, which
             // keeps wrapper lookup for the same native object in one place.
-            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Breadcrumb, Breadcrumb>>(objectPtr);
+            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Breadcrumb, Breadcrumb>>(result);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 748502, XrefRangeEnd = 748516, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -241,8 +240,7 @@ public partial class SentryOptions : Il2CppSystem.Object
             void* ptr = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(SentryOptions.NativeMethodInfoPtr_get_HttpProxy_Public_get_IWebProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = result;
-            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Net.IWebProxy>(objectPtr);
+            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Net.IWebProxy>(result);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 748531, XrefRangeEnd = 748532, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -271,8 +269,7 @@ public partial class SentryOptions : Il2CppSystem.Object
             void* ptr = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(SentryOptions.NativeMethodInfoPtr_get_CreateHttpClientHandler_Public_get_Func_1_HttpClientHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = result;
-            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Net.Http.HttpClientHandler>>(objectPtr);
+            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Net.Http.HttpClientHandler>>(result);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 748532, XrefRangeEnd = 748534, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -301,8 +298,7 @@ public partial class SentryOptions : Il2CppSystem.Object
             void* ptr = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(SentryOptions.NativeMethodInfoPtr_get_CreateHttpMessageHandler_Public_get_Func_1_HttpMessageHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = result;
-            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Net.Http.HttpMessageHandler>>(objectPtr);
+            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Net.Http.HttpMessageHandler>>(result);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -330,8 +326,7 @@ public partial class SentryOptions : Il2CppSystem.Object
             void* ptr = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(SentryOptions.NativeMethodInfoPtr_get_ConfigureClient_Public_get_Action_1_HttpClient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = result;
-            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Net.Http.HttpClient>>(objectPtr);
+            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Net.Http.HttpClient>>(result);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 748534, XrefRangeEnd = 748535, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -397,8 +392,7 @@ public partial class SentryOptions : Il2CppSystem.Object
             void* ptr = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(SentryOptions.NativeMethodInfoPtr_get_DiagnosticLogger_Public_get_IDiagnosticLogger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr objectPtr = result;
-            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.Extensibility.IDiagnosticLogger>(objectPtr);
+            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.Extensibility.IDiagnosticLogger>(result);
         }
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 748683, RefRangeEnd = 748685, XrefRangeStart = 748669, XrefRangeEnd = 748683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

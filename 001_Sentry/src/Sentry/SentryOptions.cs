@@ -25,7 +25,6 @@ public partial class SentryOptions : Il2CppSystem.Object
 			// This must run before intPtr2 is used, because intPtr2 holds nothing meaningful when
 			// the native getter threw.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			nint val = intPtr2;
 			Sentry.Internal.ScopeStack.IScopeStackContainer scopeStackContainer;
 			// A zero pointer from the native side maps to a managed null rather than to a wrapper
 			// around address zero.
@@ -35,9 +34,9 @@ public partial class SentryOptions : Il2CppSystem.Object
 			}
 			else
 			{
-				// The pool hands back a managed wrapper for the native object at val, so repeated
+				// The pool hands back a managed wrapper for the native object at intPtr2, so repeated
 				// reads of an unchanged property resolve to the same native instance.
-				scopeStackContainer = Il2CppObjectPool.Get<Sentry.Internal.ScopeStack.IScopeStackContainer>(val);
+				scopeStackContainer = Il2CppObjectPool.Get<Sentry.Internal.ScopeStack.IScopeStackContainer>(intPtr2);
 			}
 			return scopeStackContainer;
 		}
@@ -86,7 +85,6 @@ public partial class SentryOptions : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScopeObserver_Public_get_IScopeObserver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			nint val = intPtr2;
 			IScopeObserver scopeObserver;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -94,7 +92,7 @@ public partial class SentryOptions : Il2CppSystem.Object
 			}
 			else
 			{
-				scopeObserver = Il2CppObjectPool.Get<IScopeObserver>(val);
+				scopeObserver = Il2CppObjectPool.Get<IScopeObserver>(intPtr2);
 			}
 			return scopeObserver;
 		}
@@ -134,7 +132,6 @@ public partial class SentryOptions : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Transport_Public_get_ITransport_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			nint val = intPtr2;
 			Sentry.Extensibility.ITransport transport;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -142,7 +139,7 @@ public partial class SentryOptions : Il2CppSystem.Object
 			}
 			else
 			{
-				transport = Il2CppObjectPool.Get<Sentry.Extensibility.ITransport>(val);
+				transport = Il2CppObjectPool.Get<Sentry.Extensibility.ITransport>(intPtr2);
 			}
 			return transport;
 		}
@@ -169,7 +166,6 @@ public partial class SentryOptions : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientReportRecorder_Internal_get_IClientReportRecorder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			nint val = intPtr2;
 			Sentry.Internal.IClientReportRecorder clientReportRecorder;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -177,7 +173,7 @@ public partial class SentryOptions : Il2CppSystem.Object
 			}
 			else
 			{
-				clientReportRecorder = Il2CppObjectPool.Get<Sentry.Internal.IClientReportRecorder>(val);
+				clientReportRecorder = Il2CppObjectPool.Get<Sentry.Internal.IClientReportRecorder>(intPtr2);
 			}
 			return clientReportRecorder;
 		}
@@ -204,7 +200,6 @@ public partial class SentryOptions : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SentryStackTraceFactory_Internal_get_ISentryStackTraceFactory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			nint val = intPtr2;
 			Sentry.Extensibility.ISentryStackTraceFactory sentryStackTraceFactory;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -212,7 +207,7 @@ public partial class SentryOptions : Il2CppSystem.Object
 			}
 			else
 			{
-				sentryStackTraceFactory = Il2CppObjectPool.Get<Sentry.Extensibility.ISentryStackTraceFactory>(val);
+				sentryStackTraceFactory = Il2CppObjectPool.Get<Sentry.Extensibility.ISentryStackTraceFactory>(intPtr2);
 			}
 			return sentryStackTraceFactory;
 		}
@@ -262,7 +257,6 @@ public partial class SentryOptions : Il2CppSystem.Object
 			// removing entries through it changes what the native options hold.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExceptionProcessors_Internal_get_List_1_ValueTuple_2_Type_Lazy_1_ISentryEventExceptionProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			nint val = intPtr2;
 			Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventExceptionProcessor>>> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -270,7 +264,7 @@ public partial class SentryOptions : Il2CppSystem.Object
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventExceptionProcessor>>>>(val);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventExceptionProcessor>>>>(intPtr2);
 			}
 			return result;
 		}
@@ -303,7 +297,6 @@ public partial class SentryOptions : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TransactionProcessors_Internal_get_List_1_ISentryTransactionProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			nint val = intPtr2;
 			Il2CppSystem.Collections.Generic.List<Sentry.Extensibility.ISentryTransactionProcessor> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -313,7 +306,7 @@ public partial class SentryOptions : Il2CppSystem.Object
 			{
 				// As with the other list getters, the wrapper refers to the live native list, so
 				// changes made through it are seen by the native side.
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Sentry.Extensibility.ISentryTransactionProcessor>>(val);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Sentry.Extensibility.ISentryTransactionProcessor>>(intPtr2);
 			}
 			return result;
 		}
@@ -343,7 +336,6 @@ public partial class SentryOptions : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventProcessors_Internal_get_List_1_ValueTuple_2_Type_Lazy_1_ISentryEventProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			nint val = intPtr2;
 			Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventProcessor>>> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -351,7 +343,7 @@ public partial class SentryOptions : Il2CppSystem.Object
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventProcessor>>>>(val);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventProcessor>>>>(intPtr2);
 			}
 			return result;
 		}
@@ -383,7 +375,6 @@ public partial class SentryOptions : Il2CppSystem.Object
 			// enumerating the providers.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventProcessorsProviders_Internal_get_List_1_Func_1_IEnumerable_1_ISentryEventProcessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			nint val = intPtr2;
 			Il2CppSystem.Collections.Generic.List<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventProcessor>>> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -391,7 +382,7 @@ public partial class SentryOptions : Il2CppSystem.Object
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventProcessor>>>>(val);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventProcessor>>>>(intPtr2);
 			}
 			return result;
 		}

@@ -314,10 +314,9 @@ public class SessionUpdate : Il2CppSystem.Object
 		// FromJson is static, so no instance pointer is passed.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromJson_Public_Static_SessionUpdate_JsonElement_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null. Otherwise the pool supplies the managed wrapper for that
 		// native object.
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SessionUpdate>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SessionUpdate>(intPtr);
 	}
 
 	/// <summary>

@@ -562,15 +562,14 @@ public class Span : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(Span.__O.NativeFieldInfoPtr__0___FromJson, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, SpanId> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, SpanId>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, SpanId>>(intPtr);
 				}
 				return result;
 			}
@@ -588,15 +587,14 @@ public class Span : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(Span.__O.NativeFieldInfoPtr__1___FromJson, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, SentryId> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, SentryId>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, SentryId>>(intPtr);
 				}
 				return result;
 			}

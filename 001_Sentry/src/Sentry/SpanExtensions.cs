@@ -50,13 +50,12 @@ namespace Sentry
 			// This runs before the result is read, so a native exception surfaces as a managed one
 			// and no wrapper is built over a failed call's return value.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(fromIl2CppException);
-			IntPtr intPtr2 = intPtr;
 			global::Sentry.ISpan iSpan;
 			// A zero pointer maps to null instead of a pooled wrapper, so the pool only ever sees
 			// live native objects.
 			if (intPtr != IntPtr.Zero)
 			{
-				iSpan = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.ISpan>(intPtr2);
+				iSpan = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.ISpan>(intPtr);
 			}
 			else
 			{
@@ -80,11 +79,10 @@ namespace Sentry
 			*(ptr + 1) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)context);
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sentry.SpanExtensions.NativeMethodInfoPtr_StartChild_Internal_Static_ISpan_ISpan_SpanContext_0, IntPtr.Zero, (void**)ptr, out fromIl2CppException);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(fromIl2CppException);
-			IntPtr intPtr2 = intPtr;
 			global::Sentry.ISpan iSpan;
 			if (intPtr != IntPtr.Zero)
 			{
-				iSpan = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.ISpan>(intPtr2);
+				iSpan = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.ISpan>(intPtr);
 			}
 			else
 			{
@@ -188,15 +186,14 @@ namespace Sentry
 				get {
 					IntPtr fieldValue;
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Sentry.SpanExtensions.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
-					IntPtr intPtr = fieldValue;
 					global::Sentry.SpanExtensions.__c result;
-					if (intPtr == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.SpanExtensions.__c>(intPtr);
+						result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.SpanExtensions.__c>(fieldValue);
 					}
 					return result;
 				}
@@ -214,15 +211,14 @@ namespace Sentry
 				get {
 					IntPtr fieldValue;
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Sentry.SpanExtensions.__c.NativeFieldInfoPtr___9__3_0, (void*)(&fieldValue));
-					IntPtr intPtr = fieldValue;
 					global::Il2CppSystem.Func<global::Sentry.ISpan, global::Il2CppSystem.DateTimeOffset> result;
-					if (intPtr == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Sentry.ISpan, global::Il2CppSystem.DateTimeOffset>>(intPtr);
+						result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Sentry.ISpan, global::Il2CppSystem.DateTimeOffset>>(fieldValue);
 					}
 					return result;
 				}
@@ -239,15 +235,14 @@ namespace Sentry
 				get {
 					IntPtr fieldValue;
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Sentry.SpanExtensions.__c.NativeFieldInfoPtr___9__3_1, (void*)(&fieldValue));
-					IntPtr intPtr = fieldValue;
 					global::Il2CppSystem.Func<global::Sentry.ISpan, bool> result;
-					if (intPtr == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Sentry.ISpan, bool>>(intPtr);
+						result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Sentry.ISpan, bool>>(fieldValue);
 					}
 					return result;
 				}
@@ -269,11 +264,10 @@ namespace Sentry
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)span);
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sentry.SpanExtensions.NativeMethodInfoPtr_GetTransaction_Public_Static_ITransaction_ISpan_0, IntPtr.Zero, (void**)ptr, out fromIl2CppException);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(fromIl2CppException);
-			IntPtr intPtr2 = intPtr;
 			global::Sentry.ITransaction adapters;
 			if (intPtr != IntPtr.Zero)
 			{
-				adapters = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.ITransaction>(intPtr2);
+				adapters = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.ITransaction>(intPtr);
 			}
 			else
 			{
@@ -294,11 +288,10 @@ namespace Sentry
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)span);
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sentry.SpanExtensions.NativeMethodInfoPtr_GetDbParentSpan_Internal_Static_ISpan_ISpan_0, IntPtr.Zero, (void**)ptr, out fromIl2CppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(fromIl2CppException);
-            IntPtr intPtr2 = intPtr;
             global::Sentry.ISpan iSpan;
             if (intPtr != IntPtr.Zero)
             {
-                iSpan = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.ISpan>(intPtr2);
+                iSpan = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.ISpan>(intPtr);
             }
             else
             {

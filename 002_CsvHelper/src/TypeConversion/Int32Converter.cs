@@ -66,7 +66,6 @@ public class Int32Converter : DefaultTypeConverter
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConvertFromString_Public_Virtual_Object_TypeConverterOptions_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception is rethrown here as a managed one, before the return value is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Object result;
 		// A zero pointer means the native method returned null; it maps to a managed null rather
 		// than a wrapper.
@@ -76,7 +75,7 @@ public class Int32Converter : DefaultTypeConverter
 		}
 		else
 		{
-			Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+			Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			result = @object;
 		}
 		return result;

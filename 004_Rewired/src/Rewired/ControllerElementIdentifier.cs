@@ -160,7 +160,6 @@ namespace Rewired
 				IntPtr arg = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_glyph_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
 				// A null native object maps to a null managed reference instead of being handed to
 				// the pool, so callers must null-check the glyph.
@@ -172,7 +171,7 @@ namespace Rewired
 				{
 					// The pool returns a managed wrapper for the native pointer; callers compare
 					// glyphs by the native object they wrap, not by wrapper identity.
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				return result;
 			}
@@ -188,7 +187,6 @@ namespace Rewired
 				IntPtr arg = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_positiveGlyph_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -196,7 +194,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				return result;
 			}
@@ -211,7 +209,6 @@ namespace Rewired
 				IntPtr arg = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerElementIdentifier.NativeMethodInfoPtr_get_negativeGlyph_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -219,7 +216,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				return result;
 			}

@@ -86,12 +86,11 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reference results are not boxed. The returned pointer is the object itself, so
                 // it is wrapped instead of unboxed.
-                var __result__ = ret;
                 Rewired.Data.ConfigVars return0 = null;
                 // A zero pointer means the native getter returned null, and it is passed on as
                 // null. Any other pointer is wrapped through the object pool instead of being read
                 // directly.
-                return0 = __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.ConfigVars>(__result__);
+                return0 = ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.ConfigVars>(ret);
                 return return0;
             }
         }
@@ -104,11 +103,10 @@ namespace Rewired
                 var exc = IntPtr.Zero;
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pluginConfigVars_Internal_Static_get_IConfigVars_Internal_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                var __result__ = ret;
                 Rewired.Data.IConfigVars_Internal return0 = null;
                 // The wrapper is requested as the interface type, so callers receive the interface
                 // view of whatever native object was returned.
-                return0 = __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.IConfigVars_Internal>(__result__);
+                return0 = ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.IConfigVars_Internal>(ret);
                 return return0;
             }
         }
@@ -121,12 +119,11 @@ namespace Rewired
                 var exc = IntPtr.Zero;
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                var __result__ = ret;
                 Rewired.Data.UserData return0 = null;
                 // As with configVars, a zero pointer becomes null. Callers must handle null, for
                 // example before the system is initialized, when the native getter may have
                 // nothing to return.
-                return0 = __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.UserData>(__result__);
+                return0 = ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.UserData>(ret);
                 return return0;
             }
         }
@@ -422,11 +419,10 @@ namespace Rewired
                 var exc = IntPtr.Zero;
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredInputManager_Internal_Static_get_InputManager_Base_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                var __result__ = ret;
                 Rewired.InputManager_Base return0 = null;
                 // A zero pointer becomes null, and any other pointer is wrapped as the base input
                 // manager type.
-                return0 = __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.InputManager_Base>(__result__);
+                return0 = ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.InputManager_Base>(ret);
                 return return0;
             }
         }
@@ -439,11 +435,10 @@ namespace Rewired
                 var exc = IntPtr.Zero;
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_primaryInputManager_Internal_Static_get_PlatformInputManager_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                var __result__ = ret;
                 Rewired.PlatformInputManager return0 = null;
                 // A zero pointer becomes null, and any other pointer is wrapped as
                 // PlatformInputManager. Callers should check for null before using the result.
-                return0 = __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.PlatformInputManager>(__result__);
+                return0 = ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.PlatformInputManager>(ret);
                 return return0;
             }
         }

@@ -57,8 +57,7 @@ public class IHttpRequest : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Body_Public_Abstract_Virtual_New_get_Stream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            var ptr = __result;
-            return __result == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(ptr);
+            return __result == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(__result);
         }
     }
 
@@ -70,8 +69,7 @@ public class IHttpRequest : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Form_Public_Abstract_Virtual_New_get_IEnumerable_1_KeyValuePair_2_String_IEnumerable_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            var ptr = __result;
-            return __result == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppSystem.Collections.Generic.IEnumerable<string>>>>(ptr);
+            return __result == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppSystem.Collections.Generic.IEnumerable<string>>>>(__result);
         }
     }
 

@@ -23,8 +23,7 @@ public class IRequestPayloadExtractor : Il2CppObjectBase
         *ret = IL2CPP.Il2CppObjectBaseToPtr(request);
         var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ExtractPayload_Public_Abstract_Virtual_New_Object_IHttpRequest_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ret, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        var ptr = __result;
-        return __result == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+        return __result == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
     }
 
     public IRequestPayloadExtractor(IntPtr pointer) : base(pointer)

@@ -25,8 +25,7 @@ public class ISentryEventProcessor : Il2CppObjectBase
         *ret = @event.ToNativeObject();
         var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Process_Public_Abstract_Virtual_New_SentryEvent_SentryEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ret, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        var ptr = __result;
-        return __result == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SentryEvent>(ptr);
+        return __result == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SentryEvent>(__result);
     }
 
     public ISentryEventProcessor(IntPtr pointer) : base(pointer)

@@ -23,9 +23,8 @@ public class ISentryHttpClientFactory : Il2CppObjectBase
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISentryHttpClientFactory.NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_HttpClient_SentryOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out asyncOutParam);
 		// Rethrows any native exception before the result pointer is read.
 		Il2CppException.RaiseExceptionIfNecessary(asyncOutParam);
-		IntPtr intPtr2 = intPtr;
 		// A zero pointer becomes null rather than a wrapper around nothing.
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HttpClient>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HttpClient>(intPtr);
 	}
 
 	public ISentryHttpClientFactory(IntPtr pointer) : base(pointer)

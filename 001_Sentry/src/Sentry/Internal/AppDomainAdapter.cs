@@ -62,7 +62,6 @@ namespace Sentry.Internal
                 // for this.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_get_Instance_Public_Static_get_AppDomainAdapter_0, IntPtr.Zero, intPtr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr intPtr3 = intPtr2;
                 AppDomainAdapter result;
                 // A native null maps to a managed null. Otherwise the pool returns a proxy for the
                 // pointer.
@@ -72,7 +71,7 @@ namespace Sentry.Internal
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<AppDomainAdapter>(intPtr3);
+                    result = Il2CppObjectPool.Get<AppDomainAdapter>(intPtr2);
                 }
                 return result;
             }
@@ -199,15 +198,14 @@ namespace Sentry.Internal
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(AppDomainAdapter.NativeFieldInfoPtr__Instance_k__BackingField, (void*)(&value));
-                IntPtr intPtr = value;
                 AppDomainAdapter result;
-                if (intPtr == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<AppDomainAdapter>(intPtr);
+                    result = Il2CppObjectPool.Get<AppDomainAdapter>(value);
                 }
                 return result;
             }

@@ -111,10 +111,9 @@ public sealed class Browser : Il2CppSystem.Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Internal_Browser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr3 = intPtr2;
 		// A zero pointer maps to null; otherwise the object pool returns a managed wrapper for the
 		// native clone.
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Browser>(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Browser>(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -126,8 +125,7 @@ public sealed class Browser : Il2CppSystem.Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sentry_Internal_ICloneable_Sentry_Protocol_Browser__Clone_Private_Virtual_Final_New_Browser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Browser>(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Browser>(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -191,8 +189,7 @@ public sealed class Browser : Il2CppSystem.Object
 		// Static method, so the instance pointer is zero.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromJson_Public_Static_Browser_JsonElement_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Browser>(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Browser>(intPtr2);
 	}
 
 	[CallerCount(2572)]

@@ -374,8 +374,7 @@ namespace Sentry.Protocol
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Internal_OperatingSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr ptr = intPtr2;
-            return (ptr != 0) ? Il2CppObjectPool.Get<OperatingSystem>(ptr) : null;
+            return (intPtr2 != 0) ? Il2CppObjectPool.Get<OperatingSystem>(intPtr2) : null;
         }
 
         /// <summary>
@@ -390,8 +389,7 @@ namespace Sentry.Protocol
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sentry_Internal_ICloneable_Sentry_Protocol_OperatingSystem__Clone_Private_Virtual_Final_New_OperatingSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr ptr = intPtr2;
-            return (ptr != 0) ? Il2CppObjectPool.Get<OperatingSystem>(ptr) : null;
+            return (intPtr2 != 0) ? Il2CppObjectPool.Get<OperatingSystem>(intPtr2) : null;
         }
 
         /// <summary>
@@ -468,10 +466,9 @@ namespace Sentry.Protocol
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)json));
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromJson_Public_Static_OperatingSystem_JsonElement_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr ptr2 = intPtr2;
             // A zero result maps to null, so callers must handle a null return for input the
             // native side does not turn into an object.
-            return (ptr2 != 0) ? Il2CppObjectPool.Get<OperatingSystem>(ptr2) : null;
+            return (intPtr2 != 0) ? Il2CppObjectPool.Get<OperatingSystem>(intPtr2) : null;
         }
 
         /// <summary>

@@ -282,10 +282,9 @@ public class Trace : Il2CppSystem.Object
 		Trace obj;
 		if (!(intPtr3 == IntPtr.Zero))
 		{
-			IntPtr pointer = intPtr3;
-			// The pool returns a wrapper for the native pointer, so callers get a managed Trace
+			// The pool returns a wrapper for the native intPtr3, so callers get a managed Trace
 			// object for the clone.
-			obj = Il2CppObjectPool.Get<Trace>(pointer);
+			obj = Il2CppObjectPool.Get<Trace>(intPtr3);
 		}
 		else
 		{
@@ -308,8 +307,7 @@ public class Trace : Il2CppSystem.Object
 		Trace obj;
 		if (!(intPtr3 == IntPtr.Zero))
 		{
-			IntPtr pointer = intPtr3;
-			obj = Il2CppObjectPool.Get<Trace>(pointer);
+			obj = Il2CppObjectPool.Get<Trace>(intPtr3);
 		}
 		else
 		{
@@ -388,8 +386,7 @@ public class Trace : Il2CppSystem.Object
 		Trace obj;
 		if (!(intPtr3 == IntPtr.Zero))
 		{
-			IntPtr pointer = intPtr3;
-			obj = Il2CppObjectPool.Get<Trace>(pointer);
+			obj = Il2CppObjectPool.Get<Trace>(intPtr3);
 		}
 		else
 		{
@@ -553,12 +550,11 @@ public class Trace : Il2CppSystem.Object
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__0___FromJson, &value);
-				IntPtr iD = value;
 				// A zero pointer means no delegate has been cached yet, and null is returned
 				// instead of a wrapper.
-				if (!(iD == IntPtr.Zero))
+				if (!(value == IntPtr.Zero))
 				{
-					return Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, SpanId>>(iD);
+					return Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, SpanId>>(value);
 				}
 				return null;
 			}
@@ -575,10 +571,9 @@ public class Trace : Il2CppSystem.Object
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__1___FromJson, &value);
-				IntPtr iD = value;
-				if (!(iD == IntPtr.Zero))
+				if (!(value == IntPtr.Zero))
 				{
-					return Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, SentryId>>(iD);
+					return Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, SentryId>>(value);
 				}
 				return null;
 			}

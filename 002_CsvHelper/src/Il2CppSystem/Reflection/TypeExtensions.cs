@@ -39,9 +39,8 @@ namespace Il2CppSystem.Reflection
             // Static native method, so the instance pointer is zero.
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTypeInfo_Public_Static_TypeInfo_Type_0, IntPtr.Zero, (void**)ptr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
-            IntPtr intPtr = ptr2;
             // A zero native result becomes null instead of a wrapper.
-            return (ptr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<TypeInfo>(intPtr) : null;
+            return (ptr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<TypeInfo>(ptr2) : null;
         }
     }
 }

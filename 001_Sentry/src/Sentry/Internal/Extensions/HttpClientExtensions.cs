@@ -200,7 +200,6 @@ public static class HttpClientExtensions
 		ptr3[1] = IL2CPP.il2cpp_object_unbox(ptr2);
 		var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAsJsonAsync_Public_Static_Task_1_JsonElement_HttpContent_CancellationToken_0, IntPtr.Zero, (void**)ptr3, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		var intPtr2 = intPtr;
 		Task<JsonElement> result;
 		// A zero return is mapped to null rather than wrapped, so callers must handle a null task.
 		if (intPtr == IntPtr.Zero)
@@ -209,7 +208,7 @@ public static class HttpClientExtensions
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Task<JsonElement>>(intPtr2);
+			result = Il2CppObjectPool.Get<Task<JsonElement>>(intPtr);
 		}
 		return result;
 	}

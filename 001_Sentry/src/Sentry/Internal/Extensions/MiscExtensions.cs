@@ -86,10 +86,9 @@ public static class MiscExtensions
         };
         nint to_return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProperty_Public_Static_Object_Object_String_0, IntPtr.Zero, param, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
-        nint num = to_return;
         // A zero pointer means the native call returned null. Any other value is wrapped through
         // the object pool.
-        return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+        return (to_return == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(to_return);
     }
 
     public unsafe static Il2CppSystem.Nullable<Il2CppSystem.Guid> GetGuidProperty(this Il2CppSystem.Object obj, string name)

@@ -29,8 +29,7 @@ public static class PEReaderExtensions
         void** param = (void**)&intPtr;
         nint to_return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetPEDebugImageData_Public_Static_PEDebugImageData_PEReader_0, IntPtr.Zero, param, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
-        nint num = to_return;
-        return (num == 0) ? null : Il2CppObjectPool.Get<PEDebugImageData>(num);
+        return (to_return == 0) ? null : Il2CppObjectPool.Get<PEDebugImageData>(to_return);
     }
 
     /// <summary>
@@ -44,7 +43,6 @@ public static class PEReaderExtensions
         void** param = (void**)&intPtr;
         nint to_return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPEDebugImageData_Private_Static_PEDebugImageData_PEReader_0, IntPtr.Zero, param, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
-        nint num = to_return;
-        return (num == 0) ? null : Il2CppObjectPool.Get<PEDebugImageData>(num);
+        return (to_return == 0) ? null : Il2CppObjectPool.Get<PEDebugImageData>(to_return);
     }
 }
