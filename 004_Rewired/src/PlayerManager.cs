@@ -50,7 +50,7 @@ public class PlayerManager : Il2CppSystem.Object
 			// for the same native object.
 			nint objectPointer = *(nint*)((nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerManager.NativeFieldInfoPtr_DefaultPlayer)));
 			global::Rewired.Player result;
-			if (objectPointer == (nint)0)
+			if (objectPointer == nint.Zero)
 			{
 				result = null;
 			}
@@ -76,7 +76,7 @@ public class PlayerManager : Il2CppSystem.Object
 		{
 			nint objectPointer = *(nint*)((nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerManager.NativeFieldInfoPtr_PlayerSlots)));
 			Il2CppReferenceArray<global::Rewired.Player> result;
-			if (objectPointer == (nint)0)
+			if (objectPointer == nint.Zero)
 			{
 				result = null;
 			}
@@ -99,7 +99,7 @@ public class PlayerManager : Il2CppSystem.Object
 		{
 			nint objectPointer = *(nint*)((nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerManager.NativeFieldInfoPtr_ControllerSlots)));
 			Il2CppReferenceArray<global::Rewired.Player> result;
-			if (objectPointer == (nint)0)
+			if (objectPointer == nint.Zero)
 			{
 				result = null;
 			}
@@ -122,7 +122,7 @@ public class PlayerManager : Il2CppSystem.Object
 		{
 			nint objectPointer = *(nint*)((nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerManager.NativeFieldInfoPtr_PlayerRoster)));
 			Il2CppSystem.Collections.Generic.IList<global::Rewired.Player> result;
-			if (objectPointer == (nint)0)
+			if (objectPointer == nint.Zero)
 			{
 				result = null;
 			}
@@ -145,7 +145,7 @@ public class PlayerManager : Il2CppSystem.Object
 		{
 			nint objectPointer = *(nint*)((nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerManager.NativeFieldInfoPtr_ActiveRoster)));
 			Il2CppSystem.Collections.Generic.IList<global::Rewired.Player> result;
-			if (objectPointer == (nint)0)
+			if (objectPointer == nint.Zero)
 			{
 				result = null;
 			}
@@ -168,7 +168,7 @@ public class PlayerManager : Il2CppSystem.Object
 		{
 			nint objectPointer = *(nint*)((nint)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerManager.NativeFieldInfoPtr_Config)));
 			global::Rewired.Data.ConfigVars result;
-			if (objectPointer == (nint)0)
+			if (objectPointer == nint.Zero)
 			{
 				result = null;
 			}
@@ -258,7 +258,7 @@ public class PlayerManager : Il2CppSystem.Object
 			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_AllPlayers_Public_get_Il2CppReferenceArray_1_Player_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero result becomes null rather than a wrapper around a null pointer.
-			return (ptr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::Rewired.Player>>(ptr);
+			return (ptr == nint.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::Rewired.Player>>(ptr);
 		}
 	}
 
@@ -271,7 +271,7 @@ public class PlayerManager : Il2CppSystem.Object
 			IntPtr intPtr = default;
 			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_ActivePlayers_Public_get_Il2CppReferenceArray_1_Player_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (ptr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::Rewired.Player>>(ptr);
+			return (ptr == nint.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::Rewired.Player>>(ptr);
 		}
 	}
 
@@ -288,7 +288,7 @@ public class PlayerManager : Il2CppSystem.Object
 			IntPtr intPtr = default;
 			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_PlayerList_Public_get_IList_1_Player_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (ptr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<global::Rewired.Player>>(ptr);
+			return (ptr == nint.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<global::Rewired.Player>>(ptr);
 		}
 	}
 
@@ -301,7 +301,7 @@ public class PlayerManager : Il2CppSystem.Object
 			IntPtr intPtr = default;
 			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_ActivePlayerList_Public_get_IList_1_Player_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (ptr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<global::Rewired.Player>>(ptr);
+			return (ptr == nint.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<global::Rewired.Player>>(ptr);
 		}
 	}
 
@@ -347,7 +347,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_GetPlayerByName_Public_Player_String_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A name with no match can come back as a zero pointer, which is returned here as null.
-		return (ptr2 == (nint)0) ? null : Il2CppObjectPool.Get<global::Rewired.Player>(ptr2);
+		return (ptr2 == nint.Zero) ? null : Il2CppObjectPool.Get<global::Rewired.Player>(ptr2);
 	}
 
 	[CallerCount(23)]
@@ -357,7 +357,7 @@ public class PlayerManager : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerManager.NativeMethodInfoPtr_GetDefaultPlayer_Public_Player_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return (ptr == (nint)0) ? null : Il2CppObjectPool.Get<global::Rewired.Player>(ptr);
+		return (ptr == nint.Zero) ? null : Il2CppObjectPool.Get<global::Rewired.Player>(ptr);
 	}
 
 	[CallerCount(1)]

@@ -29,7 +29,7 @@ public static class JsonSerializableExtensions
         args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(logger);
         // The target is static, so the instance pointer is 0; the three pointers must follow the
         // native parameter order.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteToFile_Public_Static_Void_IJsonSerializable_String_IDiagnosticLogger_0, (nint)0, (void**)args, out var exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteToFile_Public_Static_Void_IJsonSerializable_String_IDiagnosticLogger_0, nint.Zero, (void**)args, out var exception);
         // An exception thrown on the native side is rethrown here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }

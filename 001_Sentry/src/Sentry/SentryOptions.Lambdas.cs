@@ -24,7 +24,7 @@ namespace Sentry
 					// Any other value is resolved to a managed wrapper through the object pool.
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__333_8, &value);
 #pragma warning disable CS8500
-					Il2CppSystem.Func<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventProcessor>>, Sentry.Extensibility.ISentryEventProcessor> result = ((value == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventProcessor>>, Sentry.Extensibility.ISentryEventProcessor>>(value));
+					Il2CppSystem.Func<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventProcessor>>, Sentry.Extensibility.ISentryEventProcessor> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventProcessor>>, Sentry.Extensibility.ISentryEventProcessor>>(value));
 #pragma warning restore CS8500
 					return result;
 				}
@@ -44,7 +44,7 @@ namespace Sentry
 					// pointer.
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__333_11, &value);
 #pragma warning disable CS8500
-					Il2CppSystem.Func<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventExceptionProcessor>>, Sentry.Extensibility.ISentryEventExceptionProcessor> result = ((value == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventExceptionProcessor>>, Sentry.Extensibility.ISentryEventExceptionProcessor>>(value));
+					Il2CppSystem.Func<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventExceptionProcessor>>, Sentry.Extensibility.ISentryEventExceptionProcessor> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.ValueTuple<Il2CppSystem.Type, Il2CppSystem.Lazy<Sentry.Extensibility.ISentryEventExceptionProcessor>>, Sentry.Extensibility.ISentryEventExceptionProcessor>>(value));
 #pragma warning restore CS8500
 					return result;
 				}
@@ -63,7 +63,7 @@ namespace Sentry
 					// pointer.
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__333_12, &value);
 #pragma warning disable CS8500
-					Il2CppSystem.Func<IList<SubstringOrRegexPattern>> result = ((value == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<IList<SubstringOrRegexPattern>>>(value));
+					Il2CppSystem.Func<IList<SubstringOrRegexPattern>> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<IList<SubstringOrRegexPattern>>>(value));
 #pragma warning restore CS8500
 					return result;
 				}
@@ -158,7 +158,7 @@ namespace Sentry
 #pragma warning disable CS8500
 					// A zero pointer here means the native static field has not been assigned yet,
 					// and the getter returns null.
-					Sentry.SentryOptions.__c__335<TIntegration> result = ((value == (IntPtr)0) ? null : Il2CppObjectPool.Get<Sentry.SentryOptions.__c__335<TIntegration>>(value));
+					Sentry.SentryOptions.__c__335<TIntegration> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.SentryOptions.__c__335<TIntegration>>(value));
 #pragma warning restore CS8500
 					return result;
 				}
@@ -177,7 +177,7 @@ namespace Sentry
 #pragma warning disable CS8500
 					// A zero pointer here means the native static field has not been assigned yet,
 					// and the getter returns null.
-					Il2CppSystem.Predicate<Sentry.Integrations.ISdkIntegration> result = ((value == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<Sentry.Integrations.ISdkIntegration>>(value));
+					Il2CppSystem.Predicate<Sentry.Integrations.ISdkIntegration> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<Sentry.Integrations.ISdkIntegration>>(value));
 #pragma warning restore CS8500
 					return result;
 				}
@@ -250,7 +250,7 @@ namespace Sentry
 					IntPtr value;
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
 #pragma warning disable CS8500
-					Sentry.SentryOptions.__c__336<TIntegration> result = ((value == (IntPtr)0) ? null : Il2CppObjectPool.Get<Sentry.SentryOptions.__c__336<TIntegration>>(value));
+					Sentry.SentryOptions.__c__336<TIntegration> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sentry.SentryOptions.__c__336<TIntegration>>(value));
 #pragma warning restore CS8500
 					return result;
 				}
@@ -269,7 +269,7 @@ namespace Sentry
 #pragma warning disable CS8500
 					// A zero pointer here means the native static field has not been assigned yet,
 					// and the getter returns null.
-					Il2CppSystem.Func<Sentry.Integrations.ISdkIntegration, bool> result = ((value == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Sentry.Integrations.ISdkIntegration, bool>>(value));
+					Il2CppSystem.Func<Sentry.Integrations.ISdkIntegration, bool> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Sentry.Integrations.ISdkIntegration, bool>>(value));
 #pragma warning restore CS8500
 					return result;
 				}
@@ -326,7 +326,7 @@ namespace Sentry
 #pragma warning disable CS8500
 				// A zero result from the native method means it returned null. Any other result is
 				// mapped to its managed wrapper.
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<SentryEvent>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SentryEvent>(intPtr);
 #pragma warning restore CS8500
 			}
 
@@ -345,7 +345,7 @@ namespace Sentry
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
 #pragma warning disable CS8500
 					IntPtr value = *(IntPtr*)intPtr;
-					Il2CppSystem.Func<SentryEvent, SentryEvent> result = ((value == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<SentryEvent, SentryEvent>>(value));
+					Il2CppSystem.Func<SentryEvent, SentryEvent> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<SentryEvent, SentryEvent>>(value));
 #pragma warning restore CS8500
 					return result;
 				}

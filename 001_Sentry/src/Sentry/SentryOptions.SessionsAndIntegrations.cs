@@ -95,7 +95,7 @@ public partial class SentryOptions : Il2CppSystem.Object
             // rather than to a wrapper around address zero. Any other pointer goes through the
             // object pool, so a native object that is already wrapped is returned as its existing
             // wrapper.
-            return (result != (IntPtr)0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(result) : null;
+            return (result != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(result) : null;
         }
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 0, XrefRangeStart = 0)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -187,7 +187,7 @@ public partial class SentryOptions : Il2CppSystem.Object
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The listener is an interface type. The pool returns a wrapper for the native object
             // behind it, and a zero pointer maps to null.
-            return (result != (IntPtr)0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.Extensibility.INetworkStatusListener>(result) : null;
+            return (result != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.Extensibility.INetworkStatusListener>(result) : null;
         }
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 748782, XrefRangeStart = 748781)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -215,7 +215,7 @@ public partial class SentryOptions : Il2CppSystem.Object
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // This returns the native delegate that maps a path string to a PEReader. A zero
             // pointer means no reader is set and yields null.
-            return (result != (IntPtr)0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<string, Il2CppSystem.Reflection.PortableExecutable.PEReader>>(result) : null;
+            return (result != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<string, Il2CppSystem.Reflection.PortableExecutable.PEReader>>(result) : null;
         }
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 748783, XrefRangeStart = 748782)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -242,7 +242,7 @@ public partial class SentryOptions : Il2CppSystem.Object
             // empty.
             global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sentry.SentryOptions.NativeMethodInfoPtr_get_SettingLocator_Internal_get_SettingLocator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(global::Sentry.SentryOptions)this), (void**)arguments, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            return (result != (IntPtr)0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.Internal.SettingLocator>(result) : null;
+            return (result != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.Internal.SettingLocator>(result) : null;
         }
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 748784, XrefRangeStart = 748783)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -351,7 +351,7 @@ public partial class SentryOptions : Il2CppSystem.Object
         global::System.IntPtr* arguments = null;
         global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sentry.SentryOptions.NativeMethodInfoPtr___ctor_b__333_4_Private_IEnumerable_1_ISentryTransactionProcessor_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(global::Sentry.SentryOptions)this), (void**)arguments, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        return (result != (IntPtr)0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryTransactionProcessor>>(result) : null;
+        return (result != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryTransactionProcessor>>(result) : null;
     }
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 749346, XrefRangeStart = 749342)]
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -362,7 +362,7 @@ public partial class SentryOptions : Il2CppSystem.Object
         global::System.IntPtr* arguments = null;
         global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sentry.SentryOptions.NativeMethodInfoPtr___ctor_b__333_0_Private_IClientReportRecorder_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(global::Sentry.SentryOptions)this), (void**)arguments, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        return (result != (IntPtr)0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.Internal.IClientReportRecorder>(result) : null;
+        return (result != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.Internal.IClientReportRecorder>(result) : null;
     }
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 749350, XrefRangeStart = 749346)]
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -373,7 +373,7 @@ public partial class SentryOptions : Il2CppSystem.Object
         global::System.IntPtr* arguments = null;
         global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sentry.SentryOptions.NativeMethodInfoPtr___ctor_b__333_1_Private_ISentryStackTraceFactory_1, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(global::Sentry.SentryOptions)this), (void**)arguments, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        return (result != (IntPtr)0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.Extensibility.ISentryStackTraceFactory>(result) : null;
+        return (result != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.Extensibility.ISentryStackTraceFactory>(result) : null;
     }
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 0, XrefRangeStart = 0)]
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -384,6 +384,6 @@ public partial class SentryOptions : Il2CppSystem.Object
         global::System.IntPtr* arguments = null;
         global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sentry.SentryOptions.NativeMethodInfoPtr_Method_Private_ISentryStackTraceFactory_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(global::Sentry.SentryOptions)this), (void**)arguments, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        return (result != (IntPtr)0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.Extensibility.ISentryStackTraceFactory>(result) : null;
+        return (result != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Sentry.Extensibility.ISentryStackTraceFactory>(result) : null;
     }
 }

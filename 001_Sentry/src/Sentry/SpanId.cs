@@ -166,7 +166,7 @@ public struct SpanId
 	{
 		// A static method with no arguments is invoked with a null instance and a null argument
 		// array.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_SpanId_0, (nint)0, (void**)null, out var exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_SpanId_0, nint.Zero, (void**)null, out var exc);
 		// Turns a native exception into a managed throw before the result is touched, because the
 		// return pointer is not usable when the call failed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -183,7 +183,7 @@ public struct SpanId
 		// object pointer itself.
 		void* intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_SpanId_String_0, (nint)0, (void**)intPtr, out var exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_SpanId_String_0, nint.Zero, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(SpanId*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -194,7 +194,7 @@ public struct SpanId
 	{
 		void* intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)json));
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromJson_Public_Static_SpanId_JsonElement_0, (nint)0, (void**)intPtr, out var exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromJson_Public_Static_SpanId_JsonElement_0, nint.Zero, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unboxing rule as Create: the boxed SpanId result is copied out by value.
 		return *(SpanId*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -48,7 +48,7 @@ public abstract class SpanStatusConverter : Il2CppSystem.Object
 	{
 		void* intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)exception);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromException_Public_Static_SpanStatus_Exception_0, (nint)0, (void**)intPtr, out var exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromException_Public_Static_SpanStatus_Exception_0, nint.Zero, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The SpanStatus result comes back boxed and is copied out by value, which relies on the
 		// managed SpanStatus matching the native layout.

@@ -36,7 +36,7 @@ namespace Sentry.Internal
             // num receives a native exception pointer and stays zero on success.
             // RaiseExceptionIfNecessary turns a nonzero value into a managed throw, so it must run
             // right after the invoke.
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             void** intPtr = (void**)0;
             IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -56,7 +56,7 @@ namespace Sentry.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 758798, XrefRangeEnd = 758802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num = (IntPtr)0;
+                IntPtr num = IntPtr.Zero;
                 void** intPtr = (void**)0;
                 // Static native getter, so no instance pointer is passed and IntPtr.Zero stands in
                 // for this.
@@ -82,7 +82,7 @@ namespace Sentry.Internal
         {
             // Throws early if this wraps a null pointer, before any argument is marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             // Argument slots must follow the native parameter order: sender first, then the event
             // args. Either argument may be null, because the non-NotNull conversion is used.
             IntPtr* ptr = stackalloc IntPtr[2];
@@ -97,7 +97,7 @@ namespace Sentry.Internal
         public unsafe void add_UnhandledException(Il2CppSystem.UnhandledExceptionEventHandler value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_add_UnhandledException_Public_Virtual_Final_New_add_Void_UnhandledExceptionEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
@@ -109,7 +109,7 @@ namespace Sentry.Internal
         public unsafe void remove_UnhandledException(Il2CppSystem.UnhandledExceptionEventHandler value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_remove_UnhandledException_Public_Virtual_Final_New_rem_Void_UnhandledExceptionEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
@@ -121,7 +121,7 @@ namespace Sentry.Internal
         public unsafe void add_ProcessExit(Il2CppSystem.EventHandler value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_add_ProcessExit_Public_Virtual_Final_New_add_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
@@ -133,7 +133,7 @@ namespace Sentry.Internal
         public unsafe void remove_ProcessExit(Il2CppSystem.EventHandler value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_remove_ProcessExit_Public_Virtual_Final_New_rem_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
@@ -145,7 +145,7 @@ namespace Sentry.Internal
         public unsafe void add_UnobservedTaskException(Il2CppSystem.EventHandler<Il2CppSystem.Threading.Tasks.UnobservedTaskExceptionEventArgs> value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_add_UnobservedTaskException_Public_Virtual_Final_New_add_Void_EventHandler_1_UnobservedTaskExceptionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
@@ -157,7 +157,7 @@ namespace Sentry.Internal
         public unsafe void remove_UnobservedTaskException(Il2CppSystem.EventHandler<Il2CppSystem.Threading.Tasks.UnobservedTaskExceptionEventArgs> value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(AppDomainAdapter.NativeMethodInfoPtr_remove_UnobservedTaskException_Public_Virtual_Final_New_rem_Void_EventHandler_1_UnobservedTaskExceptionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
@@ -168,7 +168,7 @@ namespace Sentry.Internal
         public unsafe void OnUnhandledException(Il2CppSystem.Object sender, Il2CppSystem.UnhandledExceptionEventArgs e)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(e);
@@ -180,7 +180,7 @@ namespace Sentry.Internal
         public unsafe void OnUnobservedTaskException(Il2CppSystem.Object sender, Il2CppSystem.Threading.Tasks.UnobservedTaskExceptionEventArgs e)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(e);

@@ -161,7 +161,7 @@ namespace Sentry.Internal
         {
             nint exception;
             // Static method: a zero instance pointer is passed because there is no receiver.
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartupTime_Private_Static_DateTimeOffset_0, (nint)0, (void**)null, out exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartupTime_Private_Static_DateTimeOffset_0, nint.Zero, (void**)null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the DateTimeOffset boxed, so the value is read by unboxing
             // and copying the struct out; a null result would be dereferenced here, so this relies

@@ -17,7 +17,7 @@ namespace Sentry.Internal
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 758856, XrefRangeEnd = 758866, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe string GetCurrent(Il2CppSystem.Reflection.Assembly asm)
         {
-            IntPtr num = (IntPtr)0;
+            IntPtr num = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(asm);
             // Static call, so the instance pointer is zero. The native string result becomes a
