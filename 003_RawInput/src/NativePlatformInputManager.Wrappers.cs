@@ -294,7 +294,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			// Reads the managed reference straight from the object's memory at the field offset
 			// the runtime reports; no native getter runs, so there are no side effects and no
 			// exception path.
-			IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDERXQEGVtWxvHNJSBcjYUGgchKG));
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDERXQEGVtWxvHNJSBcjYUGgchKG));
 			// A zero field reads back as null instead of a wrapper, so callers must handle an
 			// unset source.
 			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<InputSourceKind>(value) : null;
@@ -305,7 +305,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			// The store must go through the write barrier so the native garbage collector sees the
 			// new reference; a plain pointer write could let the referenced object be collected
 			// while still stored here. Passing null writes a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nuint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDERXQEGVtWxvHNJSBcjYUGgchKG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (nuint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDERXQEGVtWxvHNJSBcjYUGgchKG)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

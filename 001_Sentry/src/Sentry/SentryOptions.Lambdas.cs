@@ -342,7 +342,7 @@ namespace Sentry
 					// Instance fields live at a fixed offset from the start of the native object.
 					// The offset is looked up each time from the field handle resolved in the
 					// static constructor.
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
 #pragma warning disable CS8500
 					IntPtr value = *(IntPtr*)intPtr;
 					Il2CppSystem.Func<SentryEvent, SentryEvent> result = ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<SentryEvent, SentryEvent>>(value));
@@ -355,7 +355,7 @@ namespace Sentry
 					// The reference is stored through the runtime's write barrier rather than a
 					// plain pointer write, so the garbage collector tracks the new reference held
 					// by this object. Assigning null stores a zero pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((byte*)a + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((byte*)a + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

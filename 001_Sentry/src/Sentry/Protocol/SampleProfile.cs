@@ -70,7 +70,7 @@ public sealed class SampleProfile : Il2CppSystem.Object
             // The store goes through the runtime's write barrier so the garbage collector sees the
             // new reference; a plain pointer write could let the list be collected while still
             // referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threads)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threads)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
