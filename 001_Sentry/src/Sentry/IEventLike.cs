@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using UnhollowerRuntimeLib = Il2CppInterop.Runtime;
 namespace Sentry;
 
 public class IEventLike : Il2CppObjectBase
@@ -92,7 +91,7 @@ public class IEventLike : Il2CppObjectBase
 			// A zero pointer maps to null. Otherwise the object pool returns a managed wrapper for
 			// the native Request, and writes through that wrapper change the native event's
 			// object.
-			return (intPtr == IntPtr.Zero) ? ((Request)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<Request>(intPtr);
+			return (intPtr == IntPtr.Zero) ? ((Request)null) : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Request>(intPtr);
 		}
 		[CallerCount(0)]
 		set
@@ -118,7 +117,7 @@ public class IEventLike : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from native code becomes null, so callers must handle a missing
 			// Contexts.
-			return (intPtr == IntPtr.Zero) ? ((Contexts)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<Contexts>(intPtr);
+			return (intPtr == IntPtr.Zero) ? ((Contexts)null) : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Contexts>(intPtr);
 		}
 		[CallerCount(0)]
 		set
@@ -144,7 +143,7 @@ public class IEventLike : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer becomes null; otherwise the pooled wrapper for the native User is
 			// returned.
-			return (intPtr == IntPtr.Zero) ? ((User)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<User>(intPtr);
+			return (intPtr == IntPtr.Zero) ? ((User)null) : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<User>(intPtr);
 		}
 		[CallerCount(0)]
 		set
@@ -274,7 +273,7 @@ public class IEventLike : Il2CppObjectBase
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Sdk_Public_Abstract_Virtual_New_get_SdkVersion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer becomes null; otherwise the pooled SdkVersion wrapper is returned.
-			return (intPtr == IntPtr.Zero) ? ((SdkVersion)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<SdkVersion>(intPtr);
+			return (intPtr == IntPtr.Zero) ? ((SdkVersion)null) : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SdkVersion>(intPtr);
 		}
 	}
 
@@ -294,7 +293,7 @@ public class IEventLike : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer becomes null, so an unset fingerprint reads as null rather than an
 			// empty list.
-			return (intPtr == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.IReadOnlyList<string>)null) : UnhollowerRuntimeLib.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<string>>(intPtr);
+			return (intPtr == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.IReadOnlyList<string>)null) : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<string>>(intPtr);
 		}
 		[CallerCount(0)]
 		set
